@@ -1,0 +1,143 @@
+using UnityEngine;
+
+/// <summary>
+/// Rotates this object from touch drags, ignoring drags over two corner areas of the screen.
+/// </summary>
+public class rotateobject : MonoBehaviour
+{
+
+    private float x = 0.0f;
+    private float y = 0.0f;
+    private float speed = 30.0f;
+    private float speed1 = 25.0f;
+    public float sensitivityX = 5.0f;
+    public float sensitivityY = 5.0f;
+    public bool invertX;
+    public bool invertY;
+    public Camera maincamera;
+    bool fire;
+
+    Rect myRect;
+    Rect myRect1;
+    private Event e;
+    private Event e1;
+
+
+    void Update()
+    {
+
+
+        e = Event.current;
+        e1 = Event.current;
+        // Corner sizes in pixels: 200x200 bottom-right and 500x500 bottom-left at 720 px height or
+        // more, smaller below that.
+        if (Screen.height >= 720)
+        {
+            myRect = new Rect(Screen.width - 200, Screen.height - 200, 200, 200);
+            myRect1 = new Rect(0, Screen.height - 500, 500, 500);
+        }
+        else
+        {
+            myRect1 = new Rect(0, Screen.height - 250, 300, 250);
+            myRect = new Rect(Screen.width - 142, Screen.height - 136, 142, 136);
+        }
+
+        if (Input.touchCount > 0)
+        {
+            // Drags of the first finger that start inside either corner area are not used for
+            // rotation.
+            if (Input.GetTouch(0).phase == TouchPhase.Moved && !myRect.Contains(e.mousePosition) && !myRect1.Contains(e1.mousePosition))
+            {
+
+                Touch touch = Input.GetTouch(0);
+
+                if (PlayerPrefs.GetInt("level") == 0)
+                {
+                }
+
+                Vector2 touchDeltaPosition = Input.GetTouch(0).deltaPosition;
+
+
+
+
+                // Slower turning at the zoomed field-of-view values 30 and 15, with an exact float
+                // comparison.
+                if (maincamera.fieldOfView == 30 || maincamera.fieldOfView == 15)
+                {
+                    speed = 10;
+                    speed1 = 8;
+                }
+                else
+                {
+                    speed = 30;
+                    speed1 = 25;
+                }
+                // Scaling the delta by frame time keeps the turn rate steady across frame rates;
+                // e.g. a 20 px delta at 0.02 s with speed 30 gives 12 degrees.
+                touchDeltaPosition.y *= Time.deltaTime;
+                touchDeltaPosition.x *= Time.deltaTime;
+
+                transform.Rotate(-touchDeltaPosition.y * speed1, touchDeltaPosition.x * speed, 0.0f);
+
+
+                float camRotationz = transform.rotation.z;
+
+
+
+                if (camRotationz >= 0)
+                {
+                    camRotationz = 0;
+                }
+
+
+
+
+            }
+
+
+        }
+        // With two fingers, the second finger's drag also rotates, so turning can happen twice in
+        // one frame.
+        if (Input.touchCount > 1)
+        {
+
+            if (Input.GetTouch(0).phase == TouchPhase.Stationary || Input.GetTouch(0).phase == TouchPhase.Moved)
+            {
+                if (Input.GetTouch(1).phase == TouchPhase.Moved)
+                {
+                    Touch touch = Input.GetTouch(1);
+                    Vector2 touchDeltaPosition = Input.GetTouch(1).deltaPosition;
+
+                    if (maincamera.fieldOfView == 30 || maincamera.fieldOfView == 15)
+                    {
+                        speed = 10;
+                        speed1 = 8;
+                    }
+                    else
+                    {
+                        speed = 30;
+                        speed1 = 25;
+                    }
+                    touchDeltaPosition.y *= Time.deltaTime;
+                    touchDeltaPosition.x *= Time.deltaTime;
+
+                    transform.Rotate(-touchDeltaPosition.y * speed1, touchDeltaPosition.x * speed, 0.0f);
+
+
+                    float camRotationz = transform.rotation.z;
+
+
+
+                    if (camRotationz >= 0)
+                    {
+                        camRotationz = 0;
+                    }
+                }
+
+            }
+        }
+
+
+
+    }
+}
