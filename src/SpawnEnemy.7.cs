@@ -9,7 +9,7 @@ using UnityEngine;
 /// the scene, because nothing here removes an earlier wave. Every spawn goes to the scene root with
 /// Quaternion.identity, so facing comes only from how each prefab is authored.
 /// </summary>
-public class SpawnEnemy : MonoBehaviour {
+public partial class SpawnEnemy : MonoBehaviour {
 
     /// <summary>
     /// Wave totals: 8 "map2", 2 "plan", 3 "tank1", 5 "map1ballon" and 4 "Healhballon". Every

@@ -76,8 +76,8 @@ public class runbullet : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Static, so every instance shares it. Once any firing coroutine sets it to true, pistol shots
-	/// go through the left-hand branch.
+	/// Static, so every instance shares it. Once any firing coroutine sets it to true, the next
+	/// pistol shot goes through the left-hand branch, and Leftbullet clears it again.
 	/// </summary>
 	public static bool fire_change = false;
 
@@ -186,7 +186,7 @@ public class runbullet : MonoBehaviour {
 							bulltext.text = MyBullet+"/"+totalbullet;
 							BulletTXT.text = ""+MyBullet;
 					// Alternates hands on the pistol. The right hand fires here, and goRealBulet
-					// then sets fire_change, so later shots use the left hand.
+					// then sets fire_change, so the next shot uses the left hand.
 					if(!fire_change){
 					if(!shoot.GetCurrentAnimatorStateInfo(0).IsName("reload")){
 					shoot.speed = 2;

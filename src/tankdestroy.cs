@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class tankdestroy : MonoBehaviour {
+
+	/// <summary>
+	/// Static, so the count is shared by every tank; each Start sets it back to 0.
+	/// </summary>
+	public static int tankkill;
+
+	void Start () {
+		tankkill=0;
+	}
+	/// <summary>
+	/// Only a rocket destroys a tank; bullets and other collisions are ignored.
+	/// </summary>
+	void OnCollisionEnter(Collision col){
+		if(col.gameObject.GetComponent<Rocket>()){
+			tankkill=tankkill+1;
+			Destroy(this.gameObject);
+		}
+	}
+}
