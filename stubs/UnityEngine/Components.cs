@@ -131,9 +131,5 @@ namespace UnityEngine
 		}
 	}
 
-	public struct RaycastHit
-	{
-		public Vector3 point { get; set; }
-		public Vector3 normal { get; set; }
-	}
+	public struct RaycastHit { }
 }

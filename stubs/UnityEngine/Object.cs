@@ -15,7 +15,6 @@ namespace UnityEngine
 		string objectName = "";
 
 		public virtual string name { get => objectName; set => objectName = value; }
-		public int GetInstanceID() => id;
 
 		internal Object Copy()
 		{
@@ -105,8 +104,6 @@ namespace UnityEngine
 			return found.ToArray();
 		}
 
-		public bool CompareTag(string tag) => this.tag == tag;
-
 		public void SendMessage(string methodName, object value)
 		{
 			foreach (MonoBehaviour mb in components.OfType<MonoBehaviour>().ToArray())
@@ -190,12 +187,8 @@ namespace UnityEngine
 			}
 		}
 
-		public int childCount => children.Count;
-		public Transform GetChild(int index) => children[index];
 		public Transform Find(string name) => children.FirstOrDefault(c => c.name == name);
 		public Vector3 right => rotation * Vector3.right;
-		public Vector3 up => rotation * Vector3.up;
-		public Vector3 forward => rotation * Vector3.forward;
 
 		public void Translate(Vector3 translation) => position += rotation * translation;
 		public void Rotate(float xAngle, float yAngle, float zAngle) => localRotation = localRotation * Quaternion.Euler(xAngle, yAngle, zAngle);

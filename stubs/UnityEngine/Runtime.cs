@@ -13,7 +13,6 @@ namespace UnityEngine
 		public static float timeScale { get; set; } = 1f;
 		public static float time => (float)Engine.now;
 		public static float deltaTime => timeScale / 60f;
-		public static int frameCount => Engine.frame;
 	}
 
 	public static class Random
@@ -53,7 +52,6 @@ namespace UnityEngine
 			v.Key + "\t" + (v.Value is int ? "int" : "float") + "\t" + Convert.ToString(v.Value, CultureInfo.InvariantCulture)));
 
 		public static bool HasKey(string key) => values.ContainsKey(key);
-		public static void DeleteAll() => values.Clear();
 		public static int GetInt(string key, int defaultValue = 0) => values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
 		public static float GetFloat(string key, float defaultValue = 0f) => values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
 		public static void SetInt(string key, int value) => values[key] = value;
@@ -75,12 +73,11 @@ namespace UnityEngine
 		public static void Quit() => quitting?.Invoke();
 	}
 
-	public enum KeyCode { None, Escape, F, Space }
+	public enum KeyCode { None, Escape, F }
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
 	public struct Touch
 	{
-		public int fingerId { get; set; }
 		public Vector2 position { get; set; }
 		public Vector2 deltaPosition { get; set; }
 		public TouchPhase phase { get; set; }
@@ -157,8 +154,6 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static void Log(object message) => Console.WriteLine(message);
-		public static void LogError(object message) => Engine.LogError(message.ToString());
 		public static void LogException(Exception exception) => Engine.LogError(exception.GetType().Name + ": " + exception.Message + "\n" + exception.StackTrace);
 	}
 }

@@ -11,7 +11,6 @@ namespace UnityEngine.Events
 	{
 		readonly List<UnityAction> listeners = new List<UnityAction>();
 		public void AddListener(UnityAction call) => listeners.Add(call);
-		public void RemoveListener(UnityAction call) => listeners.Remove(call);
 
 		public void Invoke()
 		{
@@ -53,9 +52,8 @@ namespace UnityEngine.UI
 
 	public class Scrollbar : Selectable
 	{
-		float barSize = 0.2f, position;
+		float barSize = 0.2f;
 		public float size { get => barSize; set => barSize = Math.Clamp(value, 0f, 1f); }
-		public float value { get => position; set => position = Math.Clamp(value, 0f, 1f); }
 	}
 
 	public class Slider : Selectable

@@ -31,7 +31,7 @@ namespace Game.Tests
 
 			Quaternion before = Eye.rotation;
 			Input.SetTouches(new Touch { position = new Vector2(100, 100), phase = TouchPhase.Stationary },
-				new Touch { fingerId = 1, position = new Vector2(640, 600), deltaPosition = new Vector2(60, 0), phase = TouchPhase.Moved });
+				new Touch { position = new Vector2(640, 600), deltaPosition = new Vector2(60, 0), phase = TouchPhase.Moved });
 			Engine.Frame();
 			Input.SetTouches();
 			Assert.NotEqual(before.y, Eye.rotation.y);
