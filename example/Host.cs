@@ -149,7 +149,7 @@ namespace Example
 						case Camera cam: line += " fov=" + cam.fieldOfView; break;
 						case Selectable s when !s.interactable: line += " not-interactable"; break;
 					}
-				string off = string.Join(",", g.GetComponents<Component>().OfType<Behaviour>().Where(b => !b.enabled).Select(b => b.GetType().Name));
+				string off = string.Join(",", g.GetComponents<Behaviour>().Where(b => !b.enabled).Select(b => b.GetType().Name));
 				Console.WriteLine(off == "" ? line : line + " off:" + off);
 			}
 			foreach (var (position, image) in GUI.drawn)

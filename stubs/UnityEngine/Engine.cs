@@ -346,7 +346,7 @@ namespace UnityEngine
 				{
 					object value = f.GetValue(c);
 					if (value is Object o && map.TryGetValue(o, out Object clone)) f.SetValue(c, clone);
-					else if (value is Object[] array && typeof(Object).IsAssignableFrom(f.FieldType.GetElementType()))
+					else if (value is Object[] array)
 					{
 						var copy = (Object[])array.Clone();
 						for (int i = 0; i < copy.Length; i++)

@@ -98,7 +98,7 @@ namespace UnityEngine
 		{
 			var found = new List<T>();
 			if (!activeInHierarchy) return found.ToArray();
-			found.AddRange(components.Where(c => !c.destroyed).OfType<T>());
+			found.AddRange(GetComponents<T>());
 			foreach (Transform child in transform.children)
 				found.AddRange(child.gameObject.GetComponentsInChildren<T>());
 			return found.ToArray();
