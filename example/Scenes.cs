@@ -127,17 +127,18 @@ namespace Example
 			chooser.previous = UI("Levels2", chooser.Map, false).AddComponent<RawImage>();
 			Button("NextBT", chooser.next, chooser.nextBT);
 			Button("PreviousBT", chooser.previous, chooser.previousBT);
+			// level_bt and lock_level hold the locked levels 2-30; level 1 is always open and has no lock.
 			var levels = chooser.gameObject.AddComponent<level>();
-			levels.level_bt = new Button[30];
-			levels.lock_level = new RawImage[30];
-			for (int i = 0; i < 30; i++)
+			levels.level_bt = new Button[29];
+			levels.lock_level = new RawImage[29];
+			for (int n = 1; n <= 30; n++)
 			{
-				var handler = (UnityAction)Delegate.CreateDelegate(typeof(UnityAction), levels, "level" + (i + 1));
-				levels.level_bt[i] = Button("level" + (i + 1), i < 15 ? chooser.next : chooser.previous, handler);
-				levels.lock_level[i] = UI("lock" + (i + 1), levels.level_bt[i]).AddComponent<RawImage>();
-				// Only the first level is open before any progress is saved.
-				levels.level_bt[i].interactable = i == 0;
-				levels.lock_level[i].enabled = i != 0;
+				var handler = (UnityAction)Delegate.CreateDelegate(typeof(UnityAction), levels, "level" + n);
+				Button button = Button("level" + n, n <= 15 ? chooser.next : chooser.previous, handler);
+				if (n == 1) continue;
+				button.interactable = false;
+				levels.level_bt[n - 2] = button;
+				levels.lock_level[n - 2] = UI("lock" + n, button).AddComponent<RawImage>();
 			}
 
 			Button("PlayBT", chooser.Map, chooser.play_bt);

@@ -19,8 +19,8 @@ public class level : MonoBehaviour {
     int levelcomplitedmap2;
    
     /// <summary>
-    /// Index i is the button for level i+1. This order has to match the unlock switch and the
-    /// levelN handlers, so level_bt[0] pairs with level1.
+    /// Index i is the button for level i+2. This order has to match the unlock switch and the
+    /// levelN handlers, so level_bt[0] pairs with level2; level1 is always open.
     /// </summary>
     public Button[] level_bt;
     /// <summary>
@@ -2157,7 +2157,7 @@ public class level : MonoBehaviour {
     }
 
     /// <summary>
-    /// Stores index 28 for level 29, the highest index the unlock switch touches.
+    /// Stores index 28 for level 29.
     /// </summary>
     public void level29()
     { 
@@ -2166,8 +2166,7 @@ public class level : MonoBehaviour {
         Application.LoadLevel("loading");
     }
     /// <summary>
-    /// Stores index 29, one past the highest index any unlock case in Update reaches (28 for a
-    /// count of 29).
+    /// Stores index 29 for level 30, whose button level_bt[28] a count of 29 unlocks.
     /// </summary>
     public void level30()
     {

@@ -123,41 +123,47 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void SavedProgressUnlocksLevelsAndLevelSixGoesStraightToTheRound()
+		public void WithNoProgressOnItsMapOnlyLevelOneOpens()
 		{
-			Do("click Play", "click MapBT", "click map2");
-			Assert.True(Find<Button>("level1").interactable);
-			Assert.False(Find<Button>("level2").interactable);
+			// The other map's count opens nothing here.
+			PlayerPrefs.SetInt("levelcomplitedmap2", 1);
+			Do("click Play", "click MapBT", "click map2", "click level2");
+			Assert.Equal("choosegun", Engine.Scene);
+			Assert.True(Find<RawImage>("lock2").enabled);
+			Assert.Null(GameObject.Find("lock1"));
 
-			PlayerPrefs.SetInt("levelcomplited", 6);
-			Do("wait 0.05");
-			Assert.True(Find<Button>("level6").interactable);
-			Assert.False(Find<RawImage>("lock6").enabled);
-			Assert.False(Find<Button>("level7").interactable);
-			Assert.True(Find<RawImage>("lock7").enabled);
+			Do("click level1");
+			Assert.Equal(0, PlayerPrefs.GetInt("level"));
+			Assert.Contains("scene: loading", Printed);
+		}
 
-			Do("click level6");
+		[Fact]
+		public void OneLevelWonOpensTheNextOneOnly()
+		{
+			PlayerPrefs.SetInt("levelcomplitedmap2", 1);
+			Do("click Play", "click MapBT", "click map1", "click level3");
+			Assert.Equal("choosegun", Engine.Scene);
+			Assert.False(Find<RawImage>("lock2").enabled);
+			Assert.True(Find<RawImage>("lock3").enabled);
+
+			Do("click level2");
+			Assert.Equal(1, PlayerPrefs.GetInt("levelmap2"));
+			Assert.Contains("scene: loading", Printed);
+		}
+
+		[Fact]
+		public void TwentyNineWonOpenLevelThirtyAndLevelSixGoesStraightToTheRound()
+		{
+			PlayerPrefs.SetInt("levelcomplited", 29);
+			Do("click Play", "click MapBT", "click map2", "click level6");
 			Assert.Equal(5, PlayerPrefs.GetInt("level"));
 			Assert.Equal(5, PlayerPrefs.GetInt("levelmap2"));
 			Assert.Equal("PlayArea", Engine.Scene);
 			Assert.DoesNotContain("scene: loading", Printed);
-		}
 
-		[Fact]
-		public void LockedLevelIgnoresAClickAndAnOpenOneGoesThroughLoading()
-		{
-			PlayerPrefs.SetInt("levelcomplitedmap2", 2);
-			// Map 2 keeps its own progress key, which unlocks nothing here.
-			Do("click Play", "click MapBT", "click map2", "click level2");
-			Assert.Equal("choosegun", Engine.Scene);
-
-			Do("click map1", "click level3");
-			Assert.Equal("choosegun", Engine.Scene);
-			Assert.False(PlayerPrefs.HasKey("level"));
-
-			Do("click map1", "wait 0.05", "click level2");
-			Assert.Equal(1, PlayerPrefs.GetInt("levelmap2"));
-			Assert.Contains("scene: loading", Printed);
+			Engine.Load("choosegun");
+			Do("click MapBT", "click map2", "click NextBT", "click level30", "wait 0.1");
+			Assert.Equal("30", TextOf("LevelText"));
 		}
 	}
 }
