@@ -76,7 +76,7 @@ namespace Example
 
 		public static GameObject Rocket()
 		{
-			var rocket = new GameObject("rocket");
+			GameObject rocket = Tagged("rocket", "playerbullet");
 			rocket.AddComponent<Rocket>().explosion = new GameObject("explosion", typeof(DestroyAfter));
 			var trail = new GameObject("trail", typeof(ParticleEmitter));
 			trail.transform.parent = rocket.transform;

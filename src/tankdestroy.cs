@@ -11,10 +11,11 @@ public class tankdestroy : MonoBehaviour {
 		tankkill=0;
 	}
 	/// <summary>
-	/// Only a rocket destroys a tank; bullets and other collisions are ignored.
+	/// A player's shot, bullet or rocket (both tagged playerbullet), destroys a tank; other
+	/// collisions are ignored.
 	/// </summary>
 	void OnCollisionEnter(Collision col){
-		if(col.gameObject.GetComponent<Rocket>()){
+		if (col.gameObject.tag == "playerbullet"){
 			tankkill=tankkill+1;
 			Destroy(this.gameObject);
 		}

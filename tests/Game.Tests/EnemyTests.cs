@@ -49,28 +49,31 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void TanksFallToRocketsAndPlanesToBulletsOnlyAndAreTallied()
+		public void TanksAndPlanesFallToAnyPlayerShotOnlyAndAreTallied()
 		{
-			Play(1, 2, "Rocket");
-			Do("click fire", "hit plan", "wait 1.1");
+			Play(1, 7);
+			Assert.Equal(2, Count("tank1(Clone)"));
+			GameObject.Find("tank1(Clone)").SendMessage("OnCollisionEnter", new Collision(new GameObject("stone")));
+			GameObject.Find("plan(Clone)").SendMessage("OnCollisionEnter", new Collision(new GameObject("stone")));
+			Assert.Equal(2, Count("tank1(Clone)"));
 			Assert.Equal(1, Count("plan(Clone)"));
-			Assert.Equal(1f, GameObject.Find("healthbar").GetComponent<Image>().fillAmount);
-			Do("click fire", "hit soldier", "wait 1.1");
-			Assert.Equal(1f, GameObject.Find("healthbar").GetComponent<Image>().fillAmount);
-			Do("click fire", "hit tank1");
-			Assert.Equal(1, tankdestroy.tankkill);
-			Assert.Equal(0, Count("tank1(Clone)"));
 
-			PlayerPrefs.SetInt("gun", 0);
-			Do("wait 1.1", "click fire", "hit plan");
+			Do("click fire", "hit tank1", "click fire", "hit plan");
+			Assert.Equal(1, tankdestroy.tankkill);
 			Assert.Equal(1, planerun.planekill);
+			Assert.Equal(1, Count("tank1(Clone)"));
 			Assert.Equal(0, Count("plan(Clone)"));
-			Assert.Equal("1x300", Find<Board>("Board").tankkill1.text);
+
+			PlayerPrefs.SetInt("gun", 4);
+			Do("click fire", "hit tank1");
+			Assert.Equal(2, tankdestroy.tankkill);
+			Assert.Equal(0, Count("tank1(Clone)"));
+			Assert.Equal("2x300", Find<Board>("Board").tankkill1.text);
 			Assert.Equal("1x400", Find<Board>("Board").planekill1.text);
 		}
 
 		[Fact]
-		public void BalloonFallsAndSetsItsSoldierDownAndOnlyBulletsPopHealthBalloons()
+		public void BalloonFallsAndSetsItsSoldierDownAndOnlyPlayerShotsPopHealthBalloons()
 		{
 			Play(1, 30, "Rocket");
 			var balloon = GameObject.FindGameObjectsWithTag("balloon").Select(b => b.GetComponent<ballonscript>()).First(b => b.transform.position.y < 26);
@@ -89,10 +92,9 @@ namespace Game.Tests
 			Assert.True(soldier.GetComponent<CharacterMotorC>().enabled);
 
 			int health = Count("Healhballon(Clone)");
-			Do("click fire", "hit Healhballon");
+			GameObject.Find("Healhballon(Clone)").SendMessage("OnCollisionEnter", new Collision(new GameObject("stone")));
 			Assert.Equal(health, Count("Healhballon(Clone)"));
-			PlayerPrefs.SetInt("gun", 0);
-			Do("wait 1.1", "click fire", "hit Healhballon");
+			Do("click fire", "hit Healhballon");
 			Assert.Equal(health - 1, Count("Healhballon(Clone)"));
 		}
 

@@ -132,13 +132,12 @@ namespace Game.Tests
 		[Fact]
 		public void FirstMapWinsOnlyWithItsTankTargetToo()
 		{
-			Play(0, 3, "Sniper");
-			for (int i = 0; i < 5; i++) Kill();
+			Play(0, 3);
+			for (int i = 0; i < 5; i++) Kill(2);
 			Do("wait 6");
 			Assert.Equal(5, Board.killenem);
 			Assert.False(Shown("LevelComplete"));
 
-			PlayerPrefs.SetInt("gun", 4);
 			Do("click fire", "hit tank1map2", "wait 5.1");
 			Assert.Equal(1, tankdestroy.tankkill);
 			Assert.True(Shown("LevelComplete"));
