@@ -10,8 +10,8 @@ namespace Example
 		public static void Register()
 		{
 			Engine.AddPrefab("crouch_stop_walking", () => Soldier(null, 0, 0, 0));
-			Engine.AddPrefab("boat", () => Boat("boat"));
-			Engine.AddPrefab("boat2", () => Boat("boat2"));
+			Engine.AddPrefab("boat", () => Boat("boat", 3));
+			Engine.AddPrefab("boat2", () => Boat("boat2", 4));
 			Engine.AddPrefab("Ballon", () => Balloon("Ballon"));
 			Engine.AddPrefab("map1ballon", () => Balloon("map1ballon"));
 			Engine.AddPrefab("Healhballon", () => Tagged("Healhballon", "healthballon").AddComponent<balloondestroy>().gameObject);
@@ -50,11 +50,11 @@ namespace Example
 			return soldier;
 		}
 
-		static GameObject Boat(string name)
+		static GameObject Boat(string name, int soldiers)
 		{
 			var boat = new GameObject(name);
 			boat.AddComponent<boatpos>().anim = boat.AddComponent<Animator>();
-			for (int i = 0; i < 3; i++)
+			for (int i = 0; i < soldiers; i++)
 				Soldier(boat, i - 1, 0.5f, 0);
 			return boat;
 		}

@@ -20,6 +20,27 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void EveryLevelSpawnsAtLeastItsKillAndTankTargets()
+		{
+			// Board's targets by level index; map 1 needs no tanks.
+			int[] map1Kills = { 3, 4, 5, 5, 6, 6, 6, 6, 7, 7, 7, 8, 9, 10, 10, 10, 11, 12, 13, 13, 13, 13, 13, 13, 13, 13, 12, 14, 14, 9 };
+			int[] map0Kills = { 3, 4, 5, 8, 9, 9, 10, 11, 11, 11, 11, 11, 11, 11, 11, 11, 12, 12, 15, 12, 15, 15, 16, 15, 15, 15, 14, 15, 15, 9 };
+			int[] map0Tanks = { 0, 0, 1, 1, 1, 1, 1, 1, 2, 2, 1, 1, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 3 };
+			for (int map = 0; map < 2; map++)
+				for (int index = 0; index < 30; index++)
+				{
+					PlayerPrefs.SetInt("map", map);
+					PlayerPrefs.SetInt("level", index);
+					PlayerPrefs.SetInt("levelmap2", index);
+					Engine.Load("PlayArea");
+					Engine.Frame();
+					string where = "map " + map + " level " + (index + 1);
+					Assert.True(GameObject.FindGameObjectsWithTag("Enemy").Length >= (map == 0 ? map0Kills : map1Kills)[index], where);
+					if (map == 0) Assert.True(GameObject.FindGameObjectsWithTag("tank").Length >= map0Tanks[index], where);
+				}
+		}
+
+		[Fact]
 		public void OutOfRangeLevelSpawnsNothing()
 		{
 			Play(1, 31);
