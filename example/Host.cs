@@ -25,6 +25,7 @@ namespace Example
 				registered = true;
 				Scenes.Register();
 				Engine.SceneLoaded += name => Console.WriteLine("scene: " + name);
+				Engine.SoundPlayed += clip => Console.WriteLine("sound: " + clip);
 				Application.quitting += () =>
 				{
 					Quit = true;
@@ -111,7 +112,8 @@ namespace Example
 		static void Set(string name, float value)
 		{
 			GameObject g = Named(name);
-			if (g?.GetComponent<Slider>() is Slider slider) slider.value = value;
+			if (g != null && !g.activeInHierarchy) Console.WriteLine(name + " can't be moved now");
+			else if (g?.GetComponent<Slider>() is Slider slider) slider.value = value;
 			else if (g?.GetComponent<Scrollbar>() is Scrollbar bar) bar.size = value;
 			else Console.WriteLine(name + " is no slider");
 		}
@@ -139,6 +141,8 @@ namespace Example
 			foreach (GameObject g in Engine.Objects().Where(g => g.activeInHierarchy))
 			{
 				string line = g.name + " [" + g.tag + "] " + g.transform.position;
+				Quaternion q = g.transform.rotation;
+				if (Math.Abs(q.w) < 0.999999f) line += " rotation=" + Angles(q);
 				foreach (Component c in g.GetComponents<Component>())
 					switch (c)
 					{
@@ -147,6 +151,7 @@ namespace Example
 						case Slider s: line += " value=" + s.value; break;
 						case Scrollbar s: line += " size=" + s.size; break;
 						case Camera cam: line += " fov=" + cam.fieldOfView; break;
+						case AudioSource a: line += " volume=" + a.volume + (a.clip ? " (" + a.clip + ")" : ""); break;
 						case Selectable s when !s.interactable: line += " not-interactable"; break;
 					}
 				string off = string.Join(",", g.GetComponents<Behaviour>().Where(b => !b.enabled).Select(b => b.GetType().Name));
@@ -154,6 +159,15 @@ namespace Example
 			}
 			foreach (var (position, image) in GUI.drawn)
 				Console.WriteLine("drawn " + image.name + " at " + position);
+		}
+
+		/// <summary>Euler angles in degrees, in Unity's order: Z, then X, then Y.</summary>
+		static Vector3 Angles(Quaternion q)
+		{
+			double x = Math.Asin(Math.Clamp(2 * (q.w * q.x - q.y * q.z), -1, 1));
+			double y = Math.Atan2(2 * (q.w * q.y + q.x * q.z), 1 - 2 * (q.x * q.x + q.y * q.y));
+			double z = Math.Atan2(2 * (q.w * q.z + q.x * q.y), 1 - 2 * (q.x * q.x + q.z * q.z));
+			return new Vector3((float)(x * 180 / Math.PI), (float)(y * 180 / Math.PI), (float)(z * 180 / Math.PI));
 		}
 
 		static void Prefs()

@@ -59,8 +59,14 @@ namespace UnityEngine
 		/// <summary>Every clip this source was asked to play, in order.</summary>
 		public List<AudioClip> played { get; private set; } = new List<AudioClip>();
 
-		public void Play() => played.Add(clip);
-		public void PlayOneShot(AudioClip clip) => played.Add(clip);
+		public void Play() => PlayOneShot(clip);
+
+		public void PlayOneShot(AudioClip clip)
+		{
+			played.Add(clip);
+			Engine.Played(clip);
+		}
+
 		internal override void Cloned() { played = new List<AudioClip>(); }
 	}
 

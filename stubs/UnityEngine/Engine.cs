@@ -40,6 +40,8 @@ namespace UnityEngine
 		/// <summary>Errors and exceptions logged, as Unity's console would show them.</summary>
 		public static readonly List<string> Errors = new List<string>();
 		public static event Action<string> SceneLoaded;
+		/// <summary>Each clip an AudioSource starts; nothing is heard.</summary>
+		public static event Action<AudioClip> SoundPlayed;
 
 		public static void AddScene(string name, Action build) => scenes[name] = build;
 		public static void AddPrefab(string name, Func<GameObject> build) => prefabBuilders[name] = build;
@@ -355,6 +357,8 @@ namespace UnityEngine
 					}
 				}
 		}
+
+		internal static void Played(AudioClip clip) => SoundPlayed?.Invoke(clip);
 
 		internal static void LogError(string message)
 		{

@@ -25,6 +25,7 @@ namespace Game.Tests
 			Assert.Equal(1, Board.killenem);
 			Assert.Contains("coins\tint\t100", File.ReadAllText(prefsFile));
 			Assert.Equal("die", Find<AudioSource>("player").played.Single().name);
+			Assert.EndsWith("sound: die" + System.Environment.NewLine, Printed);
 			Assert.Equal(1, soldier.transform.parent.GetComponent<Animator>().GetInteger("dead"));
 			Do("wait 1.9");
 			Assert.True(soldier);

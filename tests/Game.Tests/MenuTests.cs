@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using Example;
@@ -27,6 +28,7 @@ namespace Game.Tests
 			AudioSource click = Find<musicSinglton>("SoundSingleton").aso2;
 			Do("click Share");
 			Assert.Equal("click", click.played.Last().name);
+			Assert.EndsWith("sound: click" + Environment.NewLine, Printed);
 			int clicks = click.played.Count;
 			Do("click Play");
 			Assert.Equal(clicks + 1, click.played.Count);
@@ -61,7 +63,8 @@ namespace Game.Tests
 			Assert.Same(music, Find<musicSinglton>("SoundSingleton"));
 
 			Host.Start();
-			Assert.Equal(0.25f, Find<musicSinglton>("SoundSingleton").aso.volume);
+			Do("show");
+			Assert.Contains("SoundSingleton [Untagged] (0, 0, 0) volume=0.25 (menu music)", Printed);
 			Play(1, 1);
 			Assert.False(Find<AudioListener>("SoundSingleton").enabled);
 		}

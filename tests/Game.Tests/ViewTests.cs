@@ -23,6 +23,8 @@ namespace Game.Tests
 			Play(1, 1);
 			float wide = Turned("drag 640 600 700 560");
 			Assert.InRange(wide, 30, 40);
+			Do("show");
+			Assert.Contains("MainCamera [MainCamera] (0, 12, 0) rotation=(16.67, 30, 0)", Printed);
 			Assert.Equal(0f, Turned("drag 100 100 160 60"));
 			Assert.Equal(0f, Turned("drag 1200 50 1250 20"));
 
