@@ -66,6 +66,10 @@ public class Board : MonoBehaviour {
 	bool b = true;
 	bool c = true;
 	bool d = true;
+	/// <summary>
+	/// One-shot guard for the interstitial: a time-out or a death asks for it once.
+	/// </summary>
+	bool ads = true;
 
 	/// <summary>
 	/// The banner setup is started here rather than waiting for Start.
@@ -110,9 +114,13 @@ public class Board : MonoBehaviour {
 		}
 		// Anything from just above -1 to just below 1 truncates to 0, so this fires from the frame
 		// the clock drops under one second. It stays true on every later frame, so the whole block
-		// runs again each frame, including a fresh DisplayAds1 start.
+		// runs again each frame; the ads flag starts DisplayAds1 only once.
 		if ((int)remaintime==0) {
-			StartCoroutine("DisplayAds1");
+			if(ads)
+			{
+				StartCoroutine("DisplayAds1");
+				ads=false;
+			}
 			rb.enabled=false;
 			joystic.SetActive(false);
 			firebt.interactable=false;
@@ -153,9 +161,14 @@ public class Board : MonoBehaviour {
 			GameOver.active=true;
 		}
 		// Only an exact size of 0 ends the round. Like the time-out block, this repeats on every
-		// frame after death. The flags below keep the tally animations from restarting.
+		// frame after death. The flags below keep the interstitial and the tally animations from
+		// restarting.
 		if (baar.GetComponent<Scrollbar>().size == 0) {
-			StartCoroutine("DisplayAds1");
+			if(ads)
+			{
+				StartCoroutine("DisplayAds1");
+				ads=false;
+			}
 			if(a)
 			{
 				// Game-over tallies start at once, unlike the win tallies in lvldelay, which wait
@@ -3305,6 +3318,7 @@ public class Board : MonoBehaviour {
 		change_gun.interactable=false;
 		zoom.interactable=false;
 		levelcomplete.active = true;
+		timeremain.text=("10"+"x"+(int)remaintime);
 		totalcoin += (int)timer1 * 10;
 		timer1 = 0f;
 		PlayerPrefs.SetInt ("coins", totalcoin);
@@ -3839,8 +3853,7 @@ IEnumerator gmeoverdelay()
 	}
 	
 	/// <summary>
-	/// Started from Update on time-out and on death. Both conditions hold on every later frame, so
-	/// a new run starts each frame and each calls showI after 0.5 seconds.
+	/// Started once from Update on time-out or on death; it calls showI after 0.5 seconds.
 	/// </summary>
 	IEnumerator DisplayAds1()
 	{

@@ -35,6 +35,9 @@ public class enemydeath : MonoBehaviour {
 		GameObject player=GameObject.FindWithTag("player");
 		// With gun 2 selected, one hit kills. The kill adds 100 coins and saves the total at once.
 		if (PlayerPrefs.GetInt("gun") == 2) {
+				// The kill empties killcount, so later hits during the death delay pay nothing.
+				if (killcount <= 0) return;
+				killcount=0;
 				killed=killed+1;
 				Board.killenem=Board.killenem+1;
 

@@ -44,8 +44,9 @@ public class level : MonoBehaviour {
             // on this map hits no case and every button keeps its starting state.
             levelcomplited = PlayerPrefs.GetInt("levelcomplited");
             // A stored count of N unlocks indices 0 to N-1 of both arrays. For example, 3 enables
-            // level_bt[0], [1] and [2] and hides lock_level[0], [1] and [2]. Zero, a negative
-            // number, or anything above 29 matches no case and changes nothing.
+            // level_bt[0], [1] and [2] and hides lock_level[0], [1] and [2]. 30, all levels won,
+            // unlocks as 29 does. Zero, a negative number, or anything above 30 matches no case
+            // and changes nothing.
             switch (levelcomplited)
             {
                 // The smallest unlock: only the first button and its lock icon.
@@ -918,6 +919,7 @@ public class level : MonoBehaviour {
                     lock_level[27].enabled = false;
                     break;
                 case 29:
+                case 30:
                     level_bt[0].interactable = true;
                     level_bt[1].interactable = true;
                     level_bt[2].interactable = true;
@@ -991,7 +993,7 @@ public class level : MonoBehaviour {
             levelcomplitedmap2 = PlayerPrefs.GetInt("levelcomplitedmap2");
 
             // Same count-to-prefix rule as the map 1 switch. For example, 2 unlocks level_bt[0]
-            // and [1]. Values outside 1 to 29 leave everything unchanged.
+            // and [1]. Values outside 1 to 30 leave everything unchanged.
             switch (levelcomplitedmap2)
             {
                 // A count of 1 on map 0 unlocks only the first button, the same as on map 1.
@@ -1866,6 +1868,7 @@ public class level : MonoBehaviour {
                     lock_level[27].enabled = false;
                     break;
                 case 29:
+                case 30:
                     level_bt[0].interactable = true;
                     level_bt[1].interactable = true;
                     level_bt[2].interactable = true;
@@ -2166,7 +2169,7 @@ public class level : MonoBehaviour {
         Application.LoadLevel("loading");
     }
     /// <summary>
-    /// Stores index 29 for level 30, whose button level_bt[28] a count of 29 unlocks.
+    /// Stores index 29 for level 30, whose button level_bt[28] a count of 29 or 30 unlocks.
     /// </summary>
     public void level30()
     {

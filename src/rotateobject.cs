@@ -44,9 +44,11 @@ public class rotateobject : MonoBehaviour
 
         if (Input.touchCount > 0)
         {
-            // Drags of the first finger that start inside either corner area are not used for
-            // rotation.
-            if (Input.GetTouch(0).phase == TouchPhase.Moved && !myRect.Contains(e.mousePosition) && !myRect1.Contains(e1.mousePosition))
+            // Drags of the first finger inside either corner area are not used for rotation.
+            // Event.current is null outside OnGUI, so the touch is turned into GUI coordinates,
+            // which count y from the top as the corner rects do.
+            Vector2 guiPosition = new Vector2(Input.GetTouch(0).position.x, Screen.height - Input.GetTouch(0).position.y);
+            if (Input.GetTouch(0).phase == TouchPhase.Moved && !myRect.Contains(guiPosition) && !myRect1.Contains(guiPosition))
             {
 
                 Touch touch = Input.GetTouch(0);

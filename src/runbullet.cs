@@ -100,10 +100,10 @@ public class runbullet : MonoBehaviour {
 				audio.PlayOneShot (pistolreload);
 				shoot.speed = 1;
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				// Moves a full GiveBulet from reserve without checking how much is left. For
-				// example, a reserve of 30 with GiveBulet 40 leaves -10.
-				MyBullet = GiveBulet;
-				totalbullet = totalbullet - GiveBulet;
+				// Moves a full GiveBulet from reserve, or what is left of it. For example, a
+				// reserve of 30 with GiveBulet 40 loads 30 and leaves 0.
+				MyBullet = Mathf.Min(GiveBulet, totalbullet);
+				totalbullet = totalbullet - MyBullet;
 				bulltext.text = MyBullet + "/" + totalbullet;
 				BulletTXT.text = "" + totalbullet;
 				// Called by name so that delayreload1 clears the reload flag after its animation.
@@ -133,8 +133,8 @@ public class runbullet : MonoBehaviour {
 				player2.SetInteger("reload",1);
 				player2.speed = 1;
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				MyBullet1 = GiveBulet;
-				// Subtracts the refilled magazine, which equals GiveBulet (25) here.
+				MyBullet1 = Mathf.Min(GiveBulet, totalbullet1);
+				// Subtracts the refilled magazine: GiveBulet (25) here, or the smaller reserve.
 				totalbullet1 = totalbullet1 - MyBullet1;
 				BulletTXT.text = ""+MyBullet1;
 				StartCoroutine("delayreload");
@@ -150,8 +150,8 @@ public class runbullet : MonoBehaviour {
 				sniper2.SetInteger("reload",1);
 				StartCoroutine("delayreload2");
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				MyBullet2 = GiveBulet;
-				totalbullet2 = totalbullet2 - GiveBulet;
+				MyBullet2 = Mathf.Min(GiveBulet, totalbullet2);
+				totalbullet2 = totalbullet2 - MyBullet2;
 				bulltext.text = MyBullet2+"/"+totalbullet2;
 				BulletTXT.text = ""+MyBullet2;
 			}
@@ -257,18 +257,19 @@ public class runbullet : MonoBehaviour {
 
 	/// <summary>
 	/// Manual reload button. It refills only when the magazine is at or below the threshold for
-	/// that weapon.
+	/// that weapon, and takes the rounds it loads from that weapon's reserve.
 	/// </summary>
 	public void ReloadGun(){
 		if(PlayerPrefs.GetInt("gun") == 0){
-			// Sets the magazine to GiveBulet without taking anything from the reserve.
 			if(MyBullet <=19 ){
 				audio.PlayOneShot(pistolreload);
 
 				shoot.speed = 1;
 				shoot.SetInteger("reload",1);
 			fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-			MyBullet = GiveBulet;
+			int refill = Mathf.Min(GiveBulet - MyBullet, totalbullet);
+			MyBullet = MyBullet + refill;
+			totalbullet = totalbullet - refill;
 			BulletTXT.text = ""+totalbullet;
 			StartCoroutine("delayreload1");
 			}
@@ -279,7 +280,9 @@ public class runbullet : MonoBehaviour {
 					player2.SetInteger("reload",1);
 					player2.speed = 1;
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				MyBullet1 = GiveBulet;
+				int refill = Mathf.Min(GiveBulet - MyBullet1, totalbullet1);
+				MyBullet1 = MyBullet1 + refill;
+				totalbullet1 = totalbullet1 - refill;
 				BulletTXT.text = ""+MyBullet1;
 				StartCoroutine("delayreload");
 				}
@@ -291,7 +294,9 @@ public class runbullet : MonoBehaviour {
 				sniper2.SetInteger("reload",1);
 				StartCoroutine("delayreload2");
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				MyBullet2 = GiveBulet;
+				int refill = Mathf.Min(GiveBulet - MyBullet2, totalbullet2);
+				MyBullet2 = MyBullet2 + refill;
+				totalbullet2 = totalbullet2 - refill;
 				BulletTXT.text = ""+MyBullet2;
 				}
 				}
@@ -525,8 +530,9 @@ public class runbullet : MonoBehaviour {
 		// 1.05.
 		source.pitch = Random.Range(0.9f,1.05f);
 		source.Play();
-		// The temporary object lives exactly as long as the clip. A null clip would throw here.
-		Destroy (go, clip.length);
+		// The temporary object lives as long as the clip plays at that pitch. A null clip would
+		// throw here.
+		Destroy (go, clip.length / source.pitch);
 		return source;
 	}
 	private AudioSource PlayAudioClip1(AudioClip clip, Vector3 position, float volume) {
@@ -549,10 +555,9 @@ public class runbullet : MonoBehaviour {
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		// Rockets travel at a fixed 50 units/s along local -x instead of at speed.
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-50,0, 0));
-		yield return new WaitForSeconds (0.01f);
-		// The lock starts only after the short wait, so a second call in that window can fire
-		// again.
+		// The lock starts with the shot, so held fire can't launch another in the short wait.
 		FireTime = 1;
+		yield return new WaitForSeconds (0.01f);
 		yield return new WaitForSeconds (1f);
 		rocket.SetInteger("fire",0);
 		rocket.speed = 2.5f;

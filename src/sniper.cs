@@ -46,4 +46,10 @@ public class sniper : MonoBehaviour {
 		anim.SetInteger("fire",0);
 		FireTime = 0;
 	}
+	/// <summary>
+	/// Deactivating or destroying the sniper stops runbull before its reset, so the lock is freed here.
+	/// </summary>
+	void OnDisable(){
+		FireTime = 0;
+	}
 }

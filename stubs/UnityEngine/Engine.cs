@@ -1,6 +1,7 @@
 // Stand-in for Unity: the player loop. It holds the host's scene and prefab tables, loads scenes,
-// calls Awake, Start, Update and OnGUI, resumes coroutines and Invokes in scaled time, destroys
-// objects and clones them. Unity itself has no such class; the host and the tests drive it.
+// calls Awake, Start, Update, OnGUI and (on destroy) OnDisable, resumes coroutines and Invokes in
+// scaled time, destroys objects and clones them. Unity itself has no such class; the host and the
+// tests drive it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -293,6 +294,8 @@ namespace UnityEngine
 
 		static void Kill(GameObject g)
 		{
+			foreach (MonoBehaviour mb in g.components.OfType<MonoBehaviour>().ToArray())
+				if (Runs(mb) && mb.awoken) Message(mb, "OnDisable");
 			foreach (Transform child in g.transform.children.ToArray()) Kill(child.gameObject);
 			g.transform.parent?.children.Remove(g.transform);
 			g.destroyed = true;

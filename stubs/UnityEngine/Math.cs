@@ -86,6 +86,13 @@ namespace UnityEngine
 
 	}
 
+	public static class Mathf
+	{
+		public const float Rad2Deg = (float)(180 / Math.PI);
+		public static int Min(int a, int b) => Math.Min(a, b);
+		public static float Atan(float f) => (float)Math.Atan(f);
+	}
+
 	public struct Rect
 	{
 		public float x, y, width, height;

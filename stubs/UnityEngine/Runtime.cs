@@ -83,7 +83,7 @@ namespace UnityEngine
 		public TouchPhase phase { get; set; }
 	}
 
-	/// <summary>The host holds keys and touches; a touch is also seen as the GUI mouse position.</summary>
+	/// <summary>The host holds keys and touches.</summary>
 	public static class Input
 	{
 		static HashSet<KeyCode> held = new HashSet<KeyCode>(), last = new HashSet<KeyCode>(), down = new HashSet<KeyCode>();
@@ -103,8 +103,6 @@ namespace UnityEngine
 		public static void SetTouches(params Touch[] current)
 		{
 			touches = current;
-			if (current.Length > 0)
-				Event.current.mousePosition = new Vector2(current[0].position.x, Screen.height - current[0].position.y);
 		}
 
 		internal static void NextFrame()
@@ -119,13 +117,13 @@ namespace UnityEngine
 			last.Clear();
 			down.Clear();
 			touches = new Touch[0];
-			Event.current.mousePosition = Vector2.zero;
 		}
 	}
 
+	/// <summary>The GUI event: Unity sets it only while OnGUI runs, where no script reads it, so here it is always null.</summary>
 	public class Event
 	{
-		public static Event current { get; } = new Event();
+		public static Event current => null;
 		public Vector2 mousePosition { get; set; }
 	}
 

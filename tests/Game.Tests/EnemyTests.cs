@@ -40,12 +40,17 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void SniperKillsWithOneHit()
+		public void SniperKillsWithOneHitAndPaysOnce()
 		{
 			Play(1, 1, "Sniper");
 			Do("click fire", "hit soldier");
 			Assert.Equal(1, Board.killenem);
 			Assert.Equal(1f, GameObject.Find("healthbar").GetComponent<Image>().fillAmount);
+
+			// A second hit during the death delay.
+			Do("wait 1.05", "click fire", "hit soldier");
+			Assert.Equal(1, Board.killenem);
+			Assert.Equal(100, PlayerPrefs.GetInt("coins"));
 			Do("wait 1");
 		}
 

@@ -20,7 +20,6 @@ namespace Game.Tests
 		{
 			Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefsFile);
 			Console.SetOut(printed);
-			sniper.FireTime = 0;
 			Host.Start();
 		}
 

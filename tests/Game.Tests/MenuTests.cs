@@ -155,7 +155,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void TwentyNineWonOpenLevelThirtyAndLevelSixGoesStraightToTheRound()
+		public void TwentyNineOrThirtyWonOpenLevelThirtyAndLevelSixGoesStraightToTheRound()
 		{
 			PlayerPrefs.SetInt("levelcomplited", 29);
 			Do("click Play", "click MapBT", "click map2", "click level6");
@@ -164,9 +164,13 @@ namespace Game.Tests
 			Assert.Equal("PlayArea", Engine.Scene);
 			Assert.DoesNotContain("scene: loading", Printed);
 
-			Engine.Load("choosegun");
-			Do("click MapBT", "click map2", "click NextBT", "click level30", "wait 0.1");
-			Assert.Equal("30", TextOf("LevelText"));
+			for (int won = 29; won <= 30; won++)
+			{
+				PlayerPrefs.SetInt("levelcomplited", won);
+				Engine.Load("choosegun");
+				Do("click MapBT", "click map2", "click NextBT", "click level30", "wait 0.1");
+				Assert.Equal("30", TextOf("LevelText"));
+			}
 		}
 	}
 }

@@ -7,6 +7,7 @@ namespace Game.Tests
 	public class RoundTests : GameTest
 	{
 		static bool Shown(string name) => GameObject.Find(name) != null;
+		int Interstitials => Printed.Split("ads: show interstitial").Length - 1;
 
 		[Fact]
 		public void StoredLevelSpawnsItsWaveAndLabel()
@@ -65,7 +66,7 @@ namespace Game.Tests
 			Assert.False(Shown("Joystick"));
 
 			Do("wait 1.5");
-			Assert.Contains("ads: show interstitial", Printed);
+			Assert.Equal(1, Interstitials);
 			Assert.Equal("0 x 100", TextOf("enemykill"));
 			Assert.Equal("0 x 300", TextOf("tankkill"));
 			Assert.Equal("0 x 400", TextOf("planekill"));
@@ -85,6 +86,8 @@ namespace Game.Tests
 			Assert.Equal(1f, Find<UnityEngine.UI.Scrollbar>("Scrollbar").size);
 			Assert.Empty(GameObject.FindGameObjectsWithTag("Enemy"));
 			Assert.False(Find<UnityEngine.UI.Button>("pause").interactable);
+			Do("wait 1");
+			Assert.Equal(1, Interstitials);
 		}
 
 		void WinFirstLevel()

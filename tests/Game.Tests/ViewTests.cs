@@ -40,13 +40,15 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void FocalCameraWidensEveryFrame()
+		public void FocalCameraTakesItsFieldOfViewFromApertureAndFocalLength()
 		{
 			Play(1, 1);
 			var camera = Find<Camera>("FocalCamera");
 			camera.fieldOfView = 60;
 			Engine.Frame();
-			Assert.Equal(60 / 0.596f, camera.fieldOfView, 3);
+			Assert.Equal(53.130f, camera.fieldOfView, 3);
+			Engine.Frame();
+			Assert.Equal(53.130f, camera.fieldOfView, 3);
 		}
 
 		[Fact]

@@ -42,7 +42,7 @@ namespace Game.Tests
 
 			for (int i = 0; i < 25; i++) Do("click fire");
 			Do("click reload");
-			Assert.Equal("40/760", TextOf("Ammo"));
+			Assert.Equal("40/735", TextOf("Ammo"));
 		}
 
 		[Fact]
@@ -59,7 +59,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void SniperFiresOnceASecond()
+		public void SniperFiresOnceASecondAndReloadsFromItsReserve()
 		{
 			Play(1, 1, "Sniper");
 			Do("click fire", "click fire");
@@ -67,6 +67,8 @@ namespace Game.Tests
 			Assert.Equal("sniper", Assert.Single(Engine.Objects(), g => g.name == "One shot audio").GetComponent<AudioSource>().clip.name);
 			Do("wait 1", "click fire");
 			Assert.Equal("3/30", TextOf("Ammo"));
+			Do("click reload");
+			Assert.Equal("5/28", TextOf("Ammo"));
 		}
 
 		[Fact]
@@ -91,6 +93,9 @@ namespace Game.Tests
 			var rocket = Find<Rocket>("rocket(Clone)");
 			Assert.Equal(50f, rocket.rigidbody.velocity.magnitude, 3);
 			Assert.Equal(0, Count("bullet(Clone)"));
+
+			Do("wait 1.1", "hold F 0.5");
+			Assert.Equal(18, SelectGun.gunammo2);
 		}
 
 		[Fact]
@@ -105,6 +110,10 @@ namespace Game.Tests
 			Assert.Equal(1, BulletsFrom("sniperbarrel"));
 			Do("wait 0.6", "click fire");
 			Assert.Equal(2, BulletsFrom("sniperbarrel"));
+
+			// A new round inside the lock's second.
+			Do("wait 1.1", "click fire", "set Scrollbar 0", "click Replay", "wait 1.1", "click fire");
+			Assert.Equal(1, BulletsFrom("sniperbarrel"));
 			Do("wait 1.1");
 		}
 	}
