@@ -240,13 +240,13 @@ public class runbullet : MonoBehaviour {
 	
 	private IEnumerator goRealBulet() {
 		PlayAudioClip1(doblepistol,transform.position,0.7f);
-		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody;
+		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		// Velocity is assigned twice, so the final velocity comes from the last assignment: -speed
 		// along local x, which is 800 units/s by default.
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
-		GameObject goe = (GameObject)Instantiate(effect, right.transform.position, Quaternion.identity);
+		GameObject goe = Instantiate(effect, right.transform.position, Quaternion.identity);
 		Destroy(goe,1);
 		fire_change = true;
 		// delay (0.1 s by default) runs before FireTime is reset. Nothing in the pistol path sets
@@ -347,12 +347,12 @@ public class runbullet : MonoBehaviour {
 	}
 	private IEnumerator goRealBulet1() {
 		PlayAudioClip(soundFire,transform.position,0.7f);
-		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody;
+		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
 		machinemuzz.enabled = true;
-		GameObject goe = (GameObject)Instantiate(machineflash, machinegun.transform.position, Quaternion.identity);
+		GameObject goe = Instantiate(machineflash, machinegun.transform.position, Quaternion.identity);
 		Destroy(goe,1);
 		fire_change = true;
 		// WaitForSeconds(0) still waits one frame before FireTime is cleared.
@@ -485,11 +485,11 @@ public class runbullet : MonoBehaviour {
 						sniper2.SetInteger("fire",1);
 						sniper2.speed = 3;
 		
-		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody;
+		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
-		GameObject goe = (GameObject)Instantiate(effect, sniper3.transform.position, Quaternion.identity);
+		GameObject goe = Instantiate(effect, sniper3.transform.position, Quaternion.identity);
 		Destroy(goe,1);
 		fire_change = true;
 		// Locks Run_Bulet for the one-second sniper cycle.
@@ -500,7 +500,7 @@ public class runbullet : MonoBehaviour {
 	}
 	private IEnumerator doublegun() {
 		PlayAudioClip(doublclip,transform.position,0.7f);
-		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody;
+		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
@@ -508,13 +508,13 @@ public class runbullet : MonoBehaviour {
 		// each side.
 		yield return new WaitForSeconds (0.01f);
 		PlayAudioClip(doublclip,transform.position,0.7f);
-		Rigidbody instantiatedProjectile1 = Instantiate(projectile2, leftdouble.transform.position, leftdouble.transform.rotation) as Rigidbody;
+		Rigidbody instantiatedProjectile1 = Instantiate(projectile2, leftdouble.transform.position, leftdouble.transform.rotation);
 		
 		instantiatedProjectile1.velocity = direction;
 		instantiatedProjectile1.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile1.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
-		GameObject goe = (GameObject)Instantiate(effect2, doubleright.transform.position, Quaternion.identity);
-		GameObject goe2 = (GameObject)Instantiate(effect2, doubleleft.transform.position, Quaternion.identity);
+		GameObject goe = Instantiate(effect2, doubleright.transform.position, Quaternion.identity);
+		GameObject goe2 = Instantiate(effect2, doubleleft.transform.position, Quaternion.identity);
 		Destroy(goe,1);
 		Destroy(goe2,1);
 		fire_change = true;
@@ -523,7 +523,7 @@ public class runbullet : MonoBehaviour {
 	private AudioSource PlayAudioClip(AudioClip clip, Vector3 position, float volume) {
 		GameObject go = new GameObject("One shot audio");
 		go.transform.position = position;
-		AudioSource source = (AudioSource)go.AddComponent<AudioSource>();
+		AudioSource source = go.AddComponent<AudioSource>();
 		source.clip = clip;
 		source.volume = volume;
 		// Random pitch between 0.9 and 1.05 varies repeated shots. PlayAudioClip1 always uses
@@ -538,7 +538,7 @@ public class runbullet : MonoBehaviour {
 	private AudioSource PlayAudioClip1(AudioClip clip, Vector3 position, float volume) {
 		GameObject go = new GameObject("One shot audio");
 		go.transform.position = position;
-		AudioSource source = (AudioSource)go.AddComponent<AudioSource>();
+		AudioSource source = go.AddComponent<AudioSource>();
 		source.clip = clip;
 		source.volume = volume;
 		source.pitch = 1.05f;
@@ -550,7 +550,7 @@ public class runbullet : MonoBehaviour {
 		rocket.SetInteger("fire",1);
 		rocket.speed = 2.0f;
 		PlayAudioClip(doublclip,transform.position,0.7f);
-		Rigidbody instantiatedProjectile = Instantiate(projectile3, transform.position, transform.rotation) as Rigidbody;
+		Rigidbody instantiatedProjectile = Instantiate(projectile3, transform.position, transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		// Rockets travel at a fixed 50 units/s along local -x instead of at speed.

@@ -35,9 +35,9 @@ public class sniper : MonoBehaviour {
 	/// </summary>
 	private IEnumerator runbull(){
 		anim.SetInteger("fire",1);
-		GameObject go = (GameObject)Instantiate(effect, left.transform.position, Quaternion.identity);
+		GameObject go = Instantiate(effect, left.transform.position, Quaternion.identity);
 		Destroy(go,1);
-		Rigidbody instantiatedProjectile = Instantiate(projectile, sniper3.transform.position, sniper3.transform.rotation) as Rigidbody;
+		Rigidbody instantiatedProjectile = Instantiate(projectile, sniper3.transform.position, sniper3.transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
