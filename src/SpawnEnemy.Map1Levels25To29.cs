@@ -23,48 +23,48 @@ public partial class SpawnEnemy : MonoBehaviour {
         // nothing keeps them apart.
         for (int i = 0; i < 5; i++) {
             Vector3 pos = new Vector3(UnityEngine.Random.Range(-43.14f, -27.72f), 8.61f, UnityEngine.Random.Range(-33.56f, -11.13f));
-            Object cl = Instantiate(Resources.Load("map2"), pos, Quaternion.identity);
+            Instantiate(Resources.Load("map2"), pos, Quaternion.identity);
         }
         // These three "map2" spawns use fixed points at height 8.85, not the 8.61 of the random
         // group. Every level from 25 to 29 repeats them at the same coordinates.
-        Object spellzombie = Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
-        Object spellzombie2 = Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
-        Object spellzombie3 = Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
 
         // The two "plan" spawns start far out on negative x, at heights 27.5 and 30, and are the
         // same in every level.
-        Object ballon3 = Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
-        Object ballon4 = Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
 
         // Two of the three "tank1" spawns. The third sits at the end of the method, so all three
         // appear only if every load in between succeeds.
-        Object asd = Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
-        Object asd1 = Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
 
 
         // The balloon x is random in [-31.5, -18]. The z bounds are passed larger value first, so
         // each z falls between -37.25 and -7.05. Only the height is fixed per line, and these
         // heights set the tiers used in every level: 25.2, 59.2 and 80.2.
-        Object map1 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map2 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map3 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map4 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
         // This balloon has x pinned to 0, well outside the [-31.5, -18] band of the others, so it
         // always appears apart from that group.
-        Object map5 = Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
         // Healing balloons keep a fixed x of -21.79, which lies inside the enemy balloon x band.
         // Their z range reaches further, to -41.05 rather than -37.25.
-        Object help1 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help2 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help3 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help4 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object tank = Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
 
     }
 
@@ -76,34 +76,34 @@ public partial class SpawnEnemy : MonoBehaviour {
 
         for (int i = 0; i < 5; i++) {
             Vector3 pos = new Vector3(UnityEngine.Random.Range(-43.14f, -27.72f), 8.61f, UnityEngine.Random.Range(-33.56f, -11.13f));
-            Object cl = Instantiate(Resources.Load("map2"), pos, Quaternion.identity);
+            Instantiate(Resources.Load("map2"), pos, Quaternion.identity);
         }
 
-        Object spellzombie = Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
-        Object spellzombie2 = Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
-        Object spellzombie3 = Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
 
-        Object ballon3 = Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
-        Object ballon4 = Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
 
-        Object asd = Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
-        Object asd1 = Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
 
 
-        Object map1 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map2 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map3 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map4 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map5 = Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object help1 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help2 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help4 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object tank = Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
 
     }
 
@@ -113,40 +113,40 @@ public partial class SpawnEnemy : MonoBehaviour {
     /// </summary>
     public void level27map1() {
 
-        Object spellzombie = Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
-        Object spellzombie2 = Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
-        Object spellzombie3 = Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
 
-        Object ballon3 = Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
-        Object ballon4 = Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
 
-        Object asd = Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
-        Object asd1 = Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
 
         // Four balloons on the lowest tier, 25.2, against one in the earlier levels.
-        Object map1 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map7 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map8 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map9 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map2 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map3 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map12 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map4 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map5 = Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object help1 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help2 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help3 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
         // A new healing balloon tier at 70.2, above the 52.2 and 30.2 tiers.
-        Object help4 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 70.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 70.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object tank = Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
 
     }
 
@@ -156,48 +156,48 @@ public partial class SpawnEnemy : MonoBehaviour {
     /// </summary>
     public void level28map1() {
 
-        Object spellzombie = Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
-        Object spellzombie2 = Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
-        Object spellzombie3 = Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
 
-        Object ballon3 = Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
-        Object ballon4 = Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
 
-        Object asd = Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
-        Object asd1 = Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
 
-        Object map77 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map711 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map81 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map9111 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map2 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object mmf = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map3 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map10 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map12 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map4 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map5 = Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object help1 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help2 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help3 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
-        Object help4 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 70.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 70.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
         // A second x = 0 balloon at 59.2. Its z is drawn separately, so it usually lands apart
         // from the first.
-        Object map51 = Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
         // Two more healing balloons at 52.2, bringing that tier to four.
-        Object help1124 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help212 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object tank = Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
 
     }
 
@@ -207,47 +207,47 @@ public partial class SpawnEnemy : MonoBehaviour {
     /// </summary>
     public void level29map1() {
 
-        Object spellzombie = Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
-        Object spellzombie2 = Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
-        Object spellzombie3 = Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(-2.96f, 8.85f, 7.85f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(4.25f, 8.85f, 5.09f), Quaternion.identity);
+        Instantiate(Resources.Load("map2"), new Vector3(7.51f, 8.85f, 13.6f), Quaternion.identity);
 
-        Object ballon3 = Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
-        Object ballon4 = Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-86.2f, 27.5f, -18.6f), Quaternion.identity);
+        Instantiate(Resources.Load("plan"), new Vector3(-80.2f, 30f, -25.6f), Quaternion.identity);
 
-        Object asd = Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
-        Object asd1 = Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-52.1f, 9.9f, 22.4f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-64, 9.9f, -12), Quaternion.identity);
 
-        Object map7712 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map7113 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map812 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map97111 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 25.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map721 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object mmfc = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map3412 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map124 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
-        Object map1212 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 80.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map941 = Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(UnityEngine.Random.Range(-31.5f, -18), 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object map51212 = Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object help111 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help242 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help31 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
-        Object help431 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 70.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 30.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 70.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object map512el = Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
+        Instantiate(Resources.Load("map1ballon"), new Vector3(0, 59.2f, UnityEngine.Random.Range(-7.05f, -37.25f)), Quaternion.identity);
 
-        Object help11524 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
-        Object help1212 = Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
+        Instantiate(Resources.Load("Healhballon"), new Vector3(-21.79f, 52.2f, UnityEngine.Random.Range(-7.05f, -41.05f)), Quaternion.identity);
 
         // The last "tank1" is the third tank in the wave and sits between the two earlier tank
         // points.
-        Object tank = Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
+        Instantiate(Resources.Load("tank1"), new Vector3(-33.8f, 9.94f, -19.16f), Quaternion.identity);
 
     }
 
