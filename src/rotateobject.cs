@@ -51,8 +51,6 @@ public class rotateobject : MonoBehaviour
             if (Input.GetTouch(0).phase == TouchPhase.Moved && !myRect.Contains(guiPosition) && !myRect1.Contains(guiPosition))
             {
 
-                Touch touch = Input.GetTouch(0);
-
                 if (PlayerPrefs.GetInt("level") == 0)
                 {
                 }
@@ -82,14 +80,6 @@ public class rotateobject : MonoBehaviour
                 transform.Rotate(-touchDeltaPosition.y * speed1, touchDeltaPosition.x * speed, 0.0f);
 
 
-                float camRotationz = transform.rotation.z;
-
-
-
-                if (camRotationz >= 0)
-                {
-                    camRotationz = 0;
-                }
 
 
 
@@ -107,7 +97,6 @@ public class rotateobject : MonoBehaviour
             {
                 if (Input.GetTouch(1).phase == TouchPhase.Moved)
                 {
-                    Touch touch = Input.GetTouch(1);
                     Vector2 touchDeltaPosition = Input.GetTouch(1).deltaPosition;
 
                     if (maincamera.fieldOfView == 30 || maincamera.fieldOfView == 15)
@@ -126,14 +115,6 @@ public class rotateobject : MonoBehaviour
                     transform.Rotate(-touchDeltaPosition.y * speed1, touchDeltaPosition.x * speed, 0.0f);
 
 
-                    float camRotationz = transform.rotation.z;
-
-
-
-                    if (camRotationz >= 0)
-                    {
-                        camRotationz = 0;
-                    }
                 }
 
             }

@@ -64,10 +64,7 @@ public class runbullet : MonoBehaviour {
 		// Centres the crosshair once, using the screen size at Awake. For example, a 64 px texture
 		// on a 1280 px wide screen starts at x = 608.
 		position = new Rect((Screen.width - aTexture.width) / 2, (Screen.height - aTexture.height) / 2, aTexture.width, aTexture.height);
-		Animator BeginAnimation = (Animator)shoot.GetComponent<Animator>();
 		fire_change = false;
-		Animator g = (Animator)sniper2.GetComponent<Animator>();
-		Animator r = (Animator)player3.GetComponent<Animator>();
 		if(PlayerPrefs.GetInt("musicoff") == 1){
 		}else if(PlayerPrefs.GetInt("musicoff") == 0){
 		j = PlayerPrefs.GetInt("gun");
@@ -110,7 +107,6 @@ public class runbullet : MonoBehaviour {
 				StartCoroutine ("delayreload1");
 			}
 		}
-		Animator a = (Animator)player2.GetComponent<Animator>();
 		// Runs the automatic fire for held buttons every frame, before the per-weapon reload
 		// checks.
 		secondgun();
