@@ -129,33 +129,26 @@ public class Board : MonoBehaviour {
 			zoom.interactable=false;
 			// FindGameObjectsWithTag throws if the tag is not defined in the project's tag list,
 			// so every tag named in this class must exist there.
-			GameObject[] gameObj = GameObject.FindGameObjectsWithTag("Enemy");
-			foreach (GameObject fooObj in gameObj) {
-				Object.Destroy(fooObj);
+			foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("Enemy")) {
+				Object.Destroy(enemy);
 			}
-			GameObject[] gameObj1 = GameObject.FindGameObjectsWithTag("enemy1");
-			foreach (GameObject fooObj in gameObj1) {
-				Object.Destroy(fooObj);
+			foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("enemy1")) {
+				Object.Destroy(enemy);
 			}
-			GameObject[] gameObj2 = GameObject.FindGameObjectsWithTag("tank");
-			foreach (GameObject fooObj in gameObj2) {
-				Object.Destroy(fooObj);
+			foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+				Object.Destroy(tank);
 			}
-			GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("plane");
-			foreach (GameObject fooObj in gameObj3) {
-				Object.Destroy(fooObj);
+			foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+				Object.Destroy(plane);
 			}
-			GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("balloon");
-			foreach (GameObject fooObj in gameObj4) {
-				Object.Destroy(fooObj);
+			foreach (GameObject balloon in GameObject.FindGameObjectsWithTag("balloon")) {
+				Object.Destroy(balloon);
 			}
-			GameObject[] gameObj5 = GameObject.FindGameObjectsWithTag("healthballon");
-			foreach (GameObject fooObj in gameObj5) {
-				Object.Destroy(fooObj);
+			foreach (GameObject healthBalloon in GameObject.FindGameObjectsWithTag("healthballon")) {
+				Object.Destroy(healthBalloon);
 			}
-			GameObject[] gameObj6 = GameObject.FindGameObjectsWithTag("Enemy");
-			foreach (GameObject fooObj in gameObj6) {
-				Object.Destroy(fooObj);
+			foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("Enemy")) {
+				Object.Destroy(enemy);
 			}
 			// Nothing in this class hides GameOver again once it is shown.
 			GameOver.active=true;
@@ -197,31 +190,25 @@ public class Board : MonoBehaviour {
 			pause.interactable=false;
 			change_gun.interactable=false;
 			zoom.interactable=false;
-			GameObject[] gameObjs = GameObject.FindGameObjectsWithTag("Enemy1");
-			foreach (GameObject fooObj in gameObjs) {
-				Object.Destroy(fooObj);
+			foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("Enemy1")) {
+				Object.Destroy(enemy);
 			}
 
 
-			GameObject[] gameObj7 = GameObject.FindGameObjectsWithTag("tank");
-			foreach (GameObject fooObj in gameObj7) {
-				Object.Destroy(fooObj);
+			foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+				Object.Destroy(tank);
 			}
-			GameObject[] gameObj8 = GameObject.FindGameObjectsWithTag("plane");
-			foreach (GameObject fooObj in gameObj8) {
-				Object.Destroy(fooObj);
+			foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+				Object.Destroy(plane);
 			}
-			GameObject[] gameObj9 = GameObject.FindGameObjectsWithTag("balloon");
-			foreach (GameObject fooObj in gameObj9) {
-				Object.Destroy(fooObj);
+			foreach (GameObject balloon in GameObject.FindGameObjectsWithTag("balloon")) {
+				Object.Destroy(balloon);
 			}
-			GameObject[] gameObj10 = GameObject.FindGameObjectsWithTag("healthballon");
-			foreach (GameObject fooObj in gameObj10) {
-				Object.Destroy(fooObj);
+			foreach (GameObject healthBalloon in GameObject.FindGameObjectsWithTag("healthballon")) {
+				Object.Destroy(healthBalloon);
 			}
-			GameObject[] gameObj11 = GameObject.FindGameObjectsWithTag("Enemy");
-			foreach (GameObject fooObj in gameObj11) {
-				Object.Destroy(fooObj);
+			foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("Enemy")) {
+				Object.Destroy(enemy);
 			}
 			GameOver.active=true;
 		}
@@ -1871,17 +1858,14 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
-		GameObject[] gameObj5 = GameObject.FindGameObjectsWithTag("healthballon");
-		foreach (GameObject fooObj in gameObj5) {
-			Object.Destroy(fooObj);
+		foreach (GameObject healthBalloon in GameObject.FindGameObjectsWithTag("healthballon")) {
+			Object.Destroy(healthBalloon);
 		}
 
 		joystic.SetActive(false);
@@ -1912,13 +1896,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap1() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -1941,13 +1923,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap2() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -1970,13 +1950,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap3() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2000,13 +1978,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap4() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2030,13 +2006,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap5() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2060,13 +2034,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap6() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2090,13 +2062,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap7() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2120,13 +2090,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap8() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2150,13 +2118,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap9() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2180,13 +2146,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap10() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2210,13 +2174,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap11() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2240,13 +2202,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap12() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2270,13 +2230,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap13() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2300,13 +2258,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap14() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2330,13 +2286,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap15() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2360,13 +2314,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap16() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2391,13 +2343,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap17() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2422,13 +2372,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap18() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2453,13 +2401,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap19() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2483,13 +2429,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap20() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2513,13 +2457,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap21() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2544,13 +2486,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap22() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -2573,13 +2513,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap23() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2603,13 +2541,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap24() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2633,13 +2569,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap25() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2663,13 +2597,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap26() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2693,13 +2625,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap27() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2723,13 +2653,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap28() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2753,13 +2681,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitformap29() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2786,13 +2712,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2816,13 +2740,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor1() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2849,13 +2771,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor2() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2879,13 +2799,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor3() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2909,13 +2827,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor4() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2939,13 +2855,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor5() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -2970,13 +2884,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor6() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3000,13 +2912,11 @@ public class Board : MonoBehaviour {
 	/// </summary>
 	IEnumerator waitfor7() {
 		yield return new WaitForSeconds (5);
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3030,13 +2940,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor8() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3062,13 +2970,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor9() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3092,13 +2998,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor10() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3122,13 +3026,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor11() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3152,13 +3054,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor12() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3182,13 +3082,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor13() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 		rb.enabled = false;
 		joystic.SetActive(false);
@@ -3211,13 +3109,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor14() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3241,13 +3137,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor15() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3271,13 +3165,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor16() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3301,13 +3193,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor17() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3332,13 +3222,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor18() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3362,13 +3250,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor19() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3392,13 +3278,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor20() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3423,13 +3307,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor21() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3454,13 +3336,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor22() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3485,13 +3365,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor23() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3515,13 +3393,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor24() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3546,13 +3422,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor25() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3577,13 +3451,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor26() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3608,13 +3480,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor27() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
@@ -3638,13 +3508,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor28() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 
@@ -3669,13 +3537,11 @@ public class Board : MonoBehaviour {
 	IEnumerator waitfor29() {
 		yield return new WaitForSeconds (5);
 
-		GameObject[] gameObj3 = GameObject.FindGameObjectsWithTag("tank");
-		foreach (GameObject fooObj in gameObj3) {
-			Object.Destroy(fooObj);
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank")) {
+			Object.Destroy(tank);
 		}
-		GameObject[] gameObj4 = GameObject.FindGameObjectsWithTag("plane");
-		foreach (GameObject fooObj in gameObj4) {
-			Object.Destroy(fooObj);
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane")) {
+			Object.Destroy(plane);
 		}
 
 		rb.enabled = false;
