@@ -96,19 +96,19 @@ public class Board : MonoBehaviour {
 		enemykill1.text = killenem+"x"+ enmykl;
 		tankkill1.text = tankdestroy.tankkill + "x" + tankkl;
 		planekill1.text = planerun.planekill + "x" + planekl;
-		GameObject baar = GameObject.Find("Scrollbar");
+		GameObject healthbar = GameObject.Find("Scrollbar");
 		// Shows the saved total, so an award appears only after a win coroutine has written
 		// "coins".
 		cointext.text = string.Empty + PlayerPrefs.GetInt ("coins");
 		// Health comes from the size of the object named "Scrollbar", so that object must exist in
-		// the scene for baar to be found. The cast truncates toward zero, so the clock stops once
-		// it falls below one second. For example, 1.004 - 0.016 = 0.988, which reads as 0.
-		if ((int)remaintime > 0 && baar.GetComponent<Scrollbar>().size > 0&& levelcomplete.active==false) {
+		// the scene for healthbar to be found. The cast truncates toward zero, so the clock stops
+		// once it falls below one second. For example, 1.004 - 0.016 = 0.988, which reads as 0.
+		if ((int)remaintime > 0 && healthbar.GetComponent<Scrollbar>().size > 0&& levelcomplete.active==false) {
 			remaintime = remaintime - Time.deltaTime;
 		}
 		// Same guard as above. Once the level-complete canvas is up, neither clock moves, and this
 		// freezes the value the win coroutine pays out.
-		if ((int)timer1 > 0 && baar.GetComponent<Scrollbar>().size > 0&&levelcomplete.active==false) {
+		if ((int)timer1 > 0 && healthbar.GetComponent<Scrollbar>().size > 0&&levelcomplete.active==false) {
 			timer1 = timer1 - Time.deltaTime;
 			timetext.text=string.Empty+(int)timer1;
 		}
@@ -156,7 +156,7 @@ public class Board : MonoBehaviour {
 		// Only an exact size of 0 ends the round. Like the time-out block, this repeats on every
 		// frame after death. The flags below keep the interstitial and the tally animations from
 		// restarting.
-		if (baar.GetComponent<Scrollbar>().size == 0) {
+		if (healthbar.GetComponent<Scrollbar>().size == 0) {
 			if(ads)
 			{
 				StartCoroutine("DisplayAds1");
@@ -3706,15 +3706,15 @@ IEnumerator gmeoverdelay()
 	IEnumerator DisplayAds()
 	{
 		yield return new WaitForSeconds(0.1f);
-		GameObject go = GameObject.Find("Adds"); 
+		GameObject add = GameObject.Find("Adds"); 
 		
 		
-		if(go) {
-			GoogleMobileAdsDemoScript add1 = go.GetComponent<GoogleMobileAdsDemoScript>();
+		if(add) {
+			GoogleMobileAdsDemoScript ads = add.GetComponent<GoogleMobileAdsDemoScript>();
 			// The bottom banner is hidden before showB is called.
-			add1.HideBannerAds_bottom();
+			ads.HideBannerAds_bottom();
 			
-			add1.showB();
+			ads.showB();
 		}
 	}
 	
@@ -3724,11 +3724,11 @@ IEnumerator gmeoverdelay()
 	IEnumerator DisplayAds1()
 	{
 		yield return new WaitForSeconds(0.5f);
-		GameObject go = GameObject.Find("Adds"); 
+		GameObject add = GameObject.Find("Adds"); 
 		
-		if(go) {
-			GoogleMobileAdsDemoScript add1 = go.GetComponent<GoogleMobileAdsDemoScript>();
-			add1.showI();
+		if(add) {
+			GoogleMobileAdsDemoScript ads = add.GetComponent<GoogleMobileAdsDemoScript>();
+			ads.showI();
 		}
 	}
 	/// <summary>
@@ -3737,17 +3737,17 @@ IEnumerator gmeoverdelay()
 	/// </summary>
 	public void rateus()
 	{
-		GameObject rate = GameObject.Find("Adds"); 
-		GoogleMobileAdsDemoScript rate1 = rate.GetComponent<GoogleMobileAdsDemoScript>();
-		rate1.RateUs();
+		GameObject add = GameObject.Find("Adds"); 
+		GoogleMobileAdsDemoScript ads = add.GetComponent<GoogleMobileAdsDemoScript>();
+		ads.RateUs();
 	}
 	/// <summary>
 	/// Button handler with the same requirement on the "Adds" object as rateus.
 	/// </summary>
 	public void moregame()
 	{
-		GameObject rate = GameObject.Find("Adds"); 
-		GoogleMobileAdsDemoScript rate1 = rate.GetComponent<GoogleMobileAdsDemoScript>();
-		rate1.MoreGames();
+		GameObject add = GameObject.Find("Adds"); 
+		GoogleMobileAdsDemoScript ads = add.GetComponent<GoogleMobileAdsDemoScript>();
+		ads.MoreGames();
 	}
 }

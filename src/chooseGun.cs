@@ -109,8 +109,8 @@ public class chooseGun : MonoBehaviour {
 		}
 	// Requires an Adds object carrying GoogleMobileAdsDemoScript in the scene; with none, this
 	// call throws.
-	GameObject ad =GameObject.Find("Adds");
-			GoogleMobileAdsDemoScript script1=ad.GetComponent<GoogleMobileAdsDemoScript>();
-			script1.MoreGames();
+	GameObject add =GameObject.Find("Adds");
+			GoogleMobileAdsDemoScript ads=add.GetComponent<GoogleMobileAdsDemoScript>();
+			ads.MoreGames();
 	}
 }
