@@ -29,9 +29,9 @@ public class Board : MonoBehaviour {
 	public Text timeremain;
 	public static int killenem;
 	public Canvas levelcomplete;
-	int j;
+	int levelIndex;
 	int k;
-	int l;
+	int levelmap2Index;
 	public Button firebt;
 	public Button pause;
 	public Button change_gun;
@@ -219,11 +219,11 @@ public class Board : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("map") == 1) {
 
 
-			j = PlayerPrefs.GetInt ("level");
+			levelIndex = PlayerPrefs.GetInt ("level");
 			// Kill targets by level index: 0:3, 1:4, 2-3:5, 4-7:6, 8-10:7, 11:8, 12:9, 13-15:10,
 			// 16:11, 17:12, 18-25:13, 26:12, 27-28:14, 29:9. An index outside 0-29 matches no
 			// case, so no win can trigger.
-			switch(j)
+			switch(levelIndex)
 			{
 			case 0:
 				// The comparison is an exact match, so the win is only checked while the kill
@@ -1027,7 +1027,7 @@ public class Board : MonoBehaviour {
 		}
 
 		// Read every frame whatever the map, but only used when "map" is 0.
-		l=PlayerPrefs.GetInt("levelmap2");
+		levelmap2Index=PlayerPrefs.GetInt("levelmap2");
 		if (PlayerPrefs.GetInt ("map") == 0)
 			
 		{
@@ -1035,7 +1035,7 @@ public class Board : MonoBehaviour {
 			// kills/tanks: 0:3/-, 1:4/-, 2:5/1, 3:8/1, 4-5:9/1, 6:10/1, 7:11/1, 8-9:11/2,
 			// 10-11:11/1, 12-15:11/2, 16-17:12/2, 18:15/2, 19:12/2, 20-21:15/2, 22:16/2,
 			// 23-25:15/2, 26:14/2, 27-28:15/2, 29:9/3.
-			switch(l)
+			switch(levelmap2Index)
 			{
 			case 0:
 				if (killenem == 3) {

@@ -84,8 +84,8 @@ public partial class SpawnEnemy : MonoBehaviour {
 		// Copies the completed count for map 2 into levelmap2. Only values 1 to 29 match a case; 0
 		// (the default when the key is missing) or anything higher writes nothing and loads no
 		// scene from this switch.
-		m=PlayerPrefs.GetInt("levelcomplitedmap2");
-		switch(m)
+		levelcomplitedmap2=PlayerPrefs.GetInt("levelcomplitedmap2");
+		switch(levelcomplitedmap2)
 		{
 			
 			
@@ -242,8 +242,8 @@ public partial class SpawnEnemy : MonoBehaviour {
 		
 		// Same mapping for the first map: levelcomplited 1 to 29 is copied into level. Any other
 		// value leaves level unchanged.
-		k=PlayerPrefs.GetInt("levelcomplited");
-		switch(k)
+		levelcomplited=PlayerPrefs.GetInt("levelcomplited");
+		switch(levelcomplited)
 		{
 			
 			

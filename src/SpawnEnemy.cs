@@ -2,10 +2,10 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class SpawnEnemy : MonoBehaviour {
-	private int j;
-	private int k;
-	private int l;
-	private int m;
+	private int levelIndex;
+	private int levelcomplited;
+	private int levelmap2Index;
+	private int levelcomplitedmap2;
 	/// <summary>
 	/// Start writes the level label into this Text. It must be assigned in the inspector, or
 	/// setting .text throws once a level matches.
@@ -24,128 +24,128 @@ public partial class SpawnEnemy : MonoBehaviour {
 			// Map 1 keeps its level index under "level", while map 0 reads "levelmap2" further
 			// down. Code that saves progress must write the key that matches the map, or the wrong
 			// level loads.
-			j = PlayerPrefs.GetInt("level");
-			k = PlayerPrefs.GetInt ("levelcomplited");
-			// The index is zero-based and the label is one-based. For example, j == 3 runs
-			// level4map1 and shows "04". Only 0 to 29 match a branch. Out of range, nothing spawns
-			// and the label is not set.
-			if(j==0){
+			levelIndex = PlayerPrefs.GetInt("level");
+			levelcomplited = PlayerPrefs.GetInt ("levelcomplited");
+			// The index is zero-based and the label is one-based. For example, levelIndex == 3
+			// runs level4map1 and shows "04". Only 0 to 29 match a branch. Out of range, nothing
+			// spawns and the label is not set.
+			if(levelIndex==0){
 				level1map1();
 				lvl_text.text = "01";
 			}
-			if(j==1){
+			if(levelIndex==1){
 				level2map1();
 				lvl_text.text = "02";
 			}
-			if(j==2){
+			if(levelIndex==2){
 				level3map1();
 				lvl_text.text = "03";
 			}
-			if(j==3){
+			if(levelIndex==3){
 				level4map1();
 				lvl_text.text = "04";
 			}
-			if(j==4){
+			if(levelIndex==4){
 				level5map1();
 				lvl_text.text = "05";
 			}
-			if(j==5){
+			if(levelIndex==5){
 				level6map1();
 				lvl_text.text = "06";
 			}
-			if(j==6){
+			if(levelIndex==6){
 				level7map1();
 				lvl_text.text = "07";
 			}
-			if(j==7){
+			if(levelIndex==7){
 				level8map1();
 				lvl_text.text = "08";
 			}
-			if(j==8){
+			if(levelIndex==8){
 				level9map1();
 				lvl_text.text = "09";
 			}
-			if(j==9){
+			if(levelIndex==9){
 				level10map1();
 				lvl_text.text = "10";
 			}
-			if(j==10){
+			if(levelIndex==10){
 				level11map1();
 				lvl_text.text = "11";
 			}
-			if(j==11){
+			if(levelIndex==11){
 				level12map1();
 				lvl_text.text = "12";
 			}
-			if(j==12){
+			if(levelIndex==12){
 				level13map1();
 				lvl_text.text = "13";
 			}
-			if(j==13){
+			if(levelIndex==13){
 				level14map1();
 				lvl_text.text = "14";
 			}
-			if(j==14){
+			if(levelIndex==14){
 				level15map1();
 				lvl_text.text = "15";
 			}
-			if(j==15){
+			if(levelIndex==15){
 				level16map1();
 				lvl_text.text = "16";
 			}
-			if(j==16){
+			if(levelIndex==16){
 				level17map1();
 				lvl_text.text = "17";
 			}
-			if(j==17){
+			if(levelIndex==17){
 				level18map1();
 				lvl_text.text = "18";
 			}
-			if(j==18){
+			if(levelIndex==18){
 				level19map1();
 				lvl_text.text = "19";
 			}
-			if(j==19){
+			if(levelIndex==19){
 				level20map1();
 				lvl_text.text = "20";
 			}
-			if(j==20){
+			if(levelIndex==20){
 				level21map1();
 				lvl_text.text = "21";
 			}
-			if(j==21){
+			if(levelIndex==21){
 				level22map1();
 				lvl_text.text = "22";
 			}
-			if(j==22){
+			if(levelIndex==22){
 				level23map1();
 				lvl_text.text = "23";
 			}
-			if(j==23){
+			if(levelIndex==23){
 				level24map1();
 				lvl_text.text = "24";
 			}
-			if(j==24){
+			if(levelIndex==24){
 				level25map1();
 				lvl_text.text = "25";
 			}
-			if(j==25){
+			if(levelIndex==25){
 				level26map1();
 				lvl_text.text = "26";
 			}
-			if(j==26){
+			if(levelIndex==26){
 				level27map1();
 				lvl_text.text = "27";
 			}
-			if(j==27){
+			if(levelIndex==27){
 				level28map1();
 				lvl_text.text = "28";
 			}
-			if(j==28){
+			if(levelIndex==28){
 				level29map1();
 				lvl_text.text = "29";
 			}
-			if(j==29){
+			if(levelIndex==29){
 				level30map1();
 				lvl_text.text = "30";
 			}
@@ -153,128 +153,128 @@ public partial class SpawnEnemy : MonoBehaviour {
 		}
 
 		// This is read even when map is 1, but it is only used inside the map 0 branch.
-		l = PlayerPrefs.GetInt("levelmap2");
+		levelmap2Index = PlayerPrefs.GetInt("levelmap2");
 		if(PlayerPrefs.GetInt("map")==0){
-			// The index is zero-based here too, so l == 0 runs level1 and shows "01". Each if is
-			// tested on its own, but only one can match a single value, so at most one level
-			// spawns.
-			if(l==0){
+			// The index is zero-based here too, so levelmap2Index == 0 runs level1 and shows "01".
+			// Each if is tested on its own, but only one can match a single value, so at most one
+			// level spawns.
+			if(levelmap2Index==0){
 				level1();
 				lvl_text.text = "01";
 			}
-			if(l==1){
+			if(levelmap2Index==1){
 				level2();
 				lvl_text.text = "02";
 			}
-			if(l==2){
+			if(levelmap2Index==2){
 				level3();
 				lvl_text.text = "03";
 			}
-			if(l==3){
+			if(levelmap2Index==3){
 				level4();
 				lvl_text.text = "04";
 			}
-			if(l==4){
+			if(levelmap2Index==4){
 				level5();
 				lvl_text.text = "05";
 			}
-			if(l==5){
+			if(levelmap2Index==5){
 				level6();
 				lvl_text.text = "06";
 			}
-			if(l==6){
+			if(levelmap2Index==6){
 				level7();
 				lvl_text.text = "07";
 			}
-			if(l==7){
+			if(levelmap2Index==7){
 				level8();
 				lvl_text.text = "08";
 			}
-			if(l==8){
+			if(levelmap2Index==8){
 				level9();
 				lvl_text.text = "09";
 			}
-			if(l==9){
+			if(levelmap2Index==9){
 				level10();
 				lvl_text.text = "10";
 			}
-			if(l==10){
+			if(levelmap2Index==10){
 				level11();
 				lvl_text.text = "11";
 			}
-			if(l==11){
+			if(levelmap2Index==11){
 				level12();
 				lvl_text.text = "12";
 			}
-			if(l==12){
+			if(levelmap2Index==12){
 				level13();
 				lvl_text.text = "13";
 			}
-			if(l==13){
+			if(levelmap2Index==13){
 				level14();
 				lvl_text.text = "14";
 			}
-			if(l==14){
+			if(levelmap2Index==14){
 				level15();
 				lvl_text.text = "15";
 			}
-			if(l==15){
+			if(levelmap2Index==15){
 				level16();
 				lvl_text.text = "16";
 			}
-			if(l==16){
+			if(levelmap2Index==16){
 				level17();
 				lvl_text.text = "17";
 			}
-			if(l==17){
+			if(levelmap2Index==17){
 				level18();
 				lvl_text.text = "18";
 			}
-			if(l==18){
+			if(levelmap2Index==18){
 				level19();
 				lvl_text.text = "19";
 			}
-			if(l==19){
+			if(levelmap2Index==19){
 				level20();
 				lvl_text.text = "20";
 			}
-			if(l==20){
+			if(levelmap2Index==20){
 				level21();
 				lvl_text.text = "21";
 			}
-			if(l==21){
+			if(levelmap2Index==21){
 				level22();
 				lvl_text.text = "22";
 			}
-			if(l==22){
+			if(levelmap2Index==22){
 				level23();
 				lvl_text.text = "23";
 			}
-			if(l==23){
+			if(levelmap2Index==23){
 				level24();
 				lvl_text.text = "24";
 			}
-			if(l==24){
+			if(levelmap2Index==24){
 				level25();
 				lvl_text.text = "25";
 			}
-			if(l==25){
+			if(levelmap2Index==25){
 				level26();
 				lvl_text.text = "26";
 			}
-			if(l==26){
+			if(levelmap2Index==26){
 				level27();
 				lvl_text.text = "27";
 			}
-			if(l==27){
+			if(levelmap2Index==27){
 				level28();
 				lvl_text.text = "28";
 			}
-			if(l==28){
+			if(levelmap2Index==28){
 				level29();
 				lvl_text.text = "29";
 			}
-			if(l==29){
+			if(levelmap2Index==29){
 				level30();
 				lvl_text.text = "30";
 			}

@@ -50,7 +50,7 @@ public class runbullet : MonoBehaviour {
 	/// s.
 	/// </summary>
 	private float frequency = 15.0f;
-	private int j;
+	private int gun;
 	public Transform reloadbt;
 	
 	public Animator shoot;
@@ -67,8 +67,8 @@ public class runbullet : MonoBehaviour {
 		fire_change = false;
 		if(PlayerPrefs.GetInt("musicoff") == 1){
 		}else if(PlayerPrefs.GetInt("musicoff") == 0){
-		j = PlayerPrefs.GetInt("gun");
-		if(j == 0)
+		gun = PlayerPrefs.GetInt("gun");
+		if(gun == 0)
 		{bulltext.text = MyBullet+"/"+totalbullet;}
 		}
 	}
@@ -110,9 +110,9 @@ public class runbullet : MonoBehaviour {
 		// Runs the automatic fire for held buttons every frame, before the per-weapon reload
 		// checks.
 		secondgun();
-		// j is read only once, in Awake, so this branch follows the weapon chosen when the scene
+		// gun is read only once, in Awake, so this branch follows the weapon chosen when the scene
 		// loaded.
-		if(j == 1){
+		if(gun == 1){
 			reloadbt.active = false;
 			if(MyBullet <= 0){
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
