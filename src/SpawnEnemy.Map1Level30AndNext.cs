@@ -65,18 +65,18 @@ public partial class SpawnEnemy : MonoBehaviour {
 		
 		// Only objects tagged Enemy1, tank and plane are removed; anything with another tag stays
 		// until the scene unloads.
-		foreach (GameObject enemies in GameObject.FindGameObjectsWithTag("Enemy1"))
+		foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("Enemy1"))
 		{
-			Destroy(enemies);
+			Destroy(enemy);
 		}
 		
-		foreach (GameObject enemies1 in GameObject.FindGameObjectsWithTag("tank"))
+		foreach (GameObject tank in GameObject.FindGameObjectsWithTag("tank"))
 		{
-			Destroy(enemies1);
+			Destroy(tank);
 		}
-		foreach (GameObject player in GameObject.FindGameObjectsWithTag("plane"))
+		foreach (GameObject plane in GameObject.FindGameObjectsWithTag("plane"))
 		{	
-			Destroy(player);
+			Destroy(plane);
 		}
 		
 		
