@@ -8,7 +8,7 @@ using UnityEngine.UI;
 public class musicSinglton : MonoBehaviour
 {
 
-    public static float mudicval = 1.0f;
+    public static float musicval = 1.0f;
 
 
     public AudioSource aso;
@@ -63,11 +63,11 @@ public class musicSinglton : MonoBehaviour
 
     void Update()
     {
-        GameObject ownership = GameObject.FindWithTag("MainCamera");
+        GameObject mainCamera = GameObject.FindWithTag("MainCamera");
 
         // Only one AudioListener may be active at a time, so this one is switched off while a
         // scene camera tagged MainCamera exists.
-        if (ownership)
+        if (mainCamera)
         {
             GetComponent<AudioListener>().enabled = false;
 
