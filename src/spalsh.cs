@@ -38,12 +38,12 @@ public class spalsh : MonoBehaviour {
 		
 		// GameObject.Find sees only active objects, so the slider is looked up before the panel is
 		// hidden below.
-		GameObject m_sliderobj = GameObject.Find ("Music_Slider");
+		GameObject slider = GameObject.Find ("Music_Slider");
 		
-		if (m_sliderobj) {
-			Slider mSlider = m_sliderobj.GetComponent<Slider> ();
+		if (slider) {
+			Slider musicSlider = slider.GetComponent<Slider> ();
 			// The "sliderval" key must match wherever the music volume is read back.
-			PlayerPrefs.SetFloat ("sliderval", mSlider.value);
+			PlayerPrefs.SetFloat ("sliderval", musicSlider.value);
 			PlayerPrefs.Save ();
 			
 		}
