@@ -17,8 +17,8 @@ public class rotateobject : MonoBehaviour
     public Camera maincamera;
     bool fire;
 
-    Rect myRect;
-    Rect myRect1;
+    Rect rightCorner;
+    Rect leftCorner;
     private Event e;
     private Event e1;
 
@@ -33,13 +33,13 @@ public class rotateobject : MonoBehaviour
         // more, smaller below that.
         if (Screen.height >= 720)
         {
-            myRect = new Rect(Screen.width - 200, Screen.height - 200, 200, 200);
-            myRect1 = new Rect(0, Screen.height - 500, 500, 500);
+            rightCorner = new Rect(Screen.width - 200, Screen.height - 200, 200, 200);
+            leftCorner = new Rect(0, Screen.height - 500, 500, 500);
         }
         else
         {
-            myRect1 = new Rect(0, Screen.height - 250, 300, 250);
-            myRect = new Rect(Screen.width - 142, Screen.height - 136, 142, 136);
+            leftCorner = new Rect(0, Screen.height - 250, 300, 250);
+            rightCorner = new Rect(Screen.width - 142, Screen.height - 136, 142, 136);
         }
 
         if (Input.touchCount > 0)
@@ -48,7 +48,7 @@ public class rotateobject : MonoBehaviour
             // Event.current is null outside OnGUI, so the touch is turned into GUI coordinates,
             // which count y from the top as the corner rects do.
             Vector2 guiPosition = new Vector2(Input.GetTouch(0).position.x, Screen.height - Input.GetTouch(0).position.y);
-            if (Input.GetTouch(0).phase == TouchPhase.Moved && !myRect.Contains(guiPosition) && !myRect1.Contains(guiPosition))
+            if (Input.GetTouch(0).phase == TouchPhase.Moved && !rightCorner.Contains(guiPosition) && !leftCorner.Contains(guiPosition))
             {
 
                 if (PlayerPrefs.GetInt("level") == 0)
