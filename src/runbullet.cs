@@ -195,7 +195,7 @@ public class runbullet : MonoBehaviour {
 					if(!shoot.GetCurrentAnimatorStateInfo(0).IsName("reload")){
 					shoot.speed = 2;
 					shoot.SetInteger("left",1);
-						PlayAudioClip1(doblepistol,transform.position,0.7f);
+						PlayAudioClipFixedPitch(doblepistol,transform.position,0.7f);
 						leftbull.GetComponent<Leftbullet>().run_left();}
 					}
 						}}}
@@ -235,15 +235,15 @@ public class runbullet : MonoBehaviour {
 	}
 	
 	private IEnumerator goRealBulet() {
-		PlayAudioClip1(doblepistol,transform.position,0.7f);
+		PlayAudioClipFixedPitch(doblepistol,transform.position,0.7f);
 		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		// Velocity is assigned twice, so the final velocity comes from the last assignment: -speed
 		// along local x, which is 800 units/s by default.
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
-		GameObject goe = Instantiate(effect, right.transform.position, Quaternion.identity);
-		Destroy(goe,1);
+		GameObject flash = Instantiate(effect, right.transform.position, Quaternion.identity);
+		Destroy(flash,1);
 		fire_change = true;
 		// delay (0.1 s by default) runs before FireTime is reset. Nothing in the pistol path sets
 		// FireTime, so this only matters after the sniper or rocket has locked it.
@@ -348,8 +348,8 @@ public class runbullet : MonoBehaviour {
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
 		machinemuzz.enabled = true;
-		GameObject goe = Instantiate(machineflash, machinegun.transform.position, Quaternion.identity);
-		Destroy(goe,1);
+		GameObject flash = Instantiate(machineflash, machinegun.transform.position, Quaternion.identity);
+		Destroy(flash,1);
 		fire_change = true;
 		// WaitForSeconds(0) still waits one frame before FireTime is cleared.
 		yield return new WaitForSeconds (0);
@@ -381,15 +381,15 @@ public class runbullet : MonoBehaviour {
 	public GameObject machineplane;
 	public GameObject machineflash;
 	public Text bulltext;
-	private bool fire2;
+	private bool fireHeld;
 	
 	/// <summary>
-	/// Automatic fire while fire2 is held. The timing uses lastFiretime, which the machine gun and
-	/// twin guns share.
+	/// Automatic fire while the fire button is held (fireHeld). The timing uses lastFiretime, which
+	/// the machine gun and twin guns share.
 	/// </summary>
 	public void secondgun(){
 		if(PlayerPrefs.GetInt("gun") == 1){
-			if(fire2){
+			if(fireHeld){
 		player2.SetInteger("machinegun",0);
 				if (Time.time > lastFiretime + 1/frequency) {
 						if(MyBullet1 > 0)
@@ -404,14 +404,14 @@ public class runbullet : MonoBehaviour {
 							StartCoroutine("goRealBulet1");
 							}
 							}}
-							// Running dry stops the stream. fire2 drops, and the button has to be
-							// pressed again.
+							// Running dry stops the stream. fireHeld drops, and the button has to
+							// be pressed again.
 							if(MyBullet1 <= 0)
 							{
 								machinemuzz.enabled = false;
 								audio.PlayOneShot(machineempty);
 								player2.SetInteger("fire",0);
-								fire2 = false;
+								fireHeld = false;
 							}
 						// Updated on every attempt, even when no round fired, so shots keep the
 						// 1/frequency spacing.
@@ -419,7 +419,7 @@ public class runbullet : MonoBehaviour {
 						}
 				}
 			}else if(PlayerPrefs.GetInt("gun") == 3){
-				if(fire2){
+				if(fireHeld){
 					player3.SetInteger("doublemachine",0);
 					if (Time.time > lastFiretime + 1/frequency) {
 						// Only checks for more than 0 before taking 2. With 1 round left the
@@ -442,7 +442,7 @@ public class runbullet : MonoBehaviour {
 						{
 							audio.PlayOneShot(pistolempty);
 							player3.SetInteger("reload",1);
-							fire2 = false;
+							fireHeld = false;
 						}
 						lastFiretime = Time.time;
 						}
@@ -460,7 +460,7 @@ public class runbullet : MonoBehaviour {
 			player3.SetInteger("fire",0);
 			
 		}
-		fire2 = false;
+		fireHeld = false;
 	}
 	
 	/// <summary>
@@ -471,9 +471,9 @@ public class runbullet : MonoBehaviour {
 			return;
 		}
 		if(fire.GetComponent<UnityEngine.UI.Button>().interactable == false){
-			fire2 = false;
+			fireHeld = false;
 		}else if(fire.GetComponent<UnityEngine.UI.Button>().interactable == true){
-			fire2 = true;
+			fireHeld = true;
 		}
 	}
 	private IEnumerator sniper() {
@@ -485,8 +485,8 @@ public class runbullet : MonoBehaviour {
 		instantiatedProjectile.velocity = direction;
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
-		GameObject goe = Instantiate(effect, sniper3.transform.position, Quaternion.identity);
-		Destroy(goe,1);
+		GameObject flash = Instantiate(effect, sniper3.transform.position, Quaternion.identity);
+		Destroy(flash,1);
 		fire_change = true;
 		// Locks Run_Bulet for the one-second sniper cycle.
 		FireTime = 1;
@@ -509,10 +509,10 @@ public class runbullet : MonoBehaviour {
 		instantiatedProjectile1.velocity = direction;
 		instantiatedProjectile1.rigidbody.AddForce(-transform.right * 2);
 		instantiatedProjectile1.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
-		GameObject goe = Instantiate(effect2, doubleright.transform.position, Quaternion.identity);
-		GameObject goe2 = Instantiate(effect2, doubleleft.transform.position, Quaternion.identity);
-		Destroy(goe,1);
-		Destroy(goe2,1);
+		GameObject rightFlash = Instantiate(effect2, doubleright.transform.position, Quaternion.identity);
+		GameObject leftFlash = Instantiate(effect2, doubleleft.transform.position, Quaternion.identity);
+		Destroy(rightFlash,1);
+		Destroy(leftFlash,1);
 		fire_change = true;
 		FireTime = 0;
 	}
@@ -522,8 +522,8 @@ public class runbullet : MonoBehaviour {
 		AudioSource source = go.AddComponent<AudioSource>();
 		source.clip = clip;
 		source.volume = volume;
-		// Random pitch between 0.9 and 1.05 varies repeated shots. PlayAudioClip1 always uses
-		// 1.05.
+		// Random pitch between 0.9 and 1.05 varies repeated shots. PlayAudioClipFixedPitch always
+		// uses 1.05.
 		source.pitch = Random.Range(0.9f,1.05f);
 		source.Play();
 		// The temporary object lives as long as the clip plays at that pitch. A null clip would
@@ -531,7 +531,7 @@ public class runbullet : MonoBehaviour {
 		Destroy (go, clip.length / source.pitch);
 		return source;
 	}
-	private AudioSource PlayAudioClip1(AudioClip clip, Vector3 position, float volume) {
+	private AudioSource PlayAudioClipFixedPitch(AudioClip clip, Vector3 position, float volume) {
 		GameObject go = new GameObject("One shot audio");
 		go.transform.position = position;
 		AudioSource source = go.AddComponent<AudioSource>();
