@@ -14,8 +14,8 @@ public class Leftbullet : MonoBehaviour {
 	/// next shot back to the right hand.
 	/// </summary>
 	public void run_left(){
-		GameObject go = Instantiate(effect, left.transform.position, Quaternion.identity);
-		Destroy(go,1);
+		GameObject flash = Instantiate(effect, left.transform.position, Quaternion.identity);
+		Destroy(flash,1);
 		Rigidbody instantiatedProjectile = Instantiate(projectile, transform.position, transform.rotation);
 		instantiatedProjectile.velocity = transform.TransformDirection( new Vector3(-speed,0, 0));
 		runbullet.fire_change = false;

@@ -35,8 +35,8 @@ public class sniper : MonoBehaviour {
 	/// </summary>
 	private IEnumerator runbull(){
 		anim.SetInteger("fire",1);
-		GameObject go = Instantiate(effect, left.transform.position, Quaternion.identity);
-		Destroy(go,1);
+		GameObject flash = Instantiate(effect, left.transform.position, Quaternion.identity);
+		Destroy(flash,1);
 		Rigidbody instantiatedProjectile = Instantiate(projectile, sniper3.transform.position, sniper3.transform.rotation);
 		instantiatedProjectile.velocity = direction;
 		instantiatedProjectile.rigidbody.AddForce(-transform.right * 2);
