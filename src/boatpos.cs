@@ -17,16 +17,16 @@ public class boatpos : MonoBehaviour {
 		{
 			// Each frame after the threshold, every Enemy-tagged object in the scene is unparented
 			// and has its AI and motor enabled, not only the ones riding this boat.
-			foreach(GameObject y in GameObject.FindGameObjectsWithTag ("Enemy")) {
+			foreach(GameObject enemy in GameObject.FindGameObjectsWithTag ("Enemy")) {
 				
-				y.transform.parent=null;
-				if(y.GetComponent<AiEnemy>())
+				enemy.transform.parent=null;
+				if(enemy.GetComponent<AiEnemy>())
 				{
-					y.GetComponent<AiEnemy>().enabled=true;
+					enemy.GetComponent<AiEnemy>().enabled=true;
 				}
-				if(y.GetComponent<CharacterMotorC>())
+				if(enemy.GetComponent<CharacterMotorC>())
 				{
-					y.GetComponent<CharacterMotorC>().enabled=true;
+					enemy.GetComponent<CharacterMotorC>().enabled=true;
 				}
 				
 				
