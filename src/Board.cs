@@ -69,7 +69,7 @@ public class Board : MonoBehaviour {
 	/// <summary>
 	/// One-shot guard for the interstitial: a time-out or a death asks for it once.
 	/// </summary>
-	bool ads = true;
+	bool askInterstitial = true;
 
 	/// <summary>
 	/// The banner setup is started here rather than waiting for Start.
@@ -114,12 +114,12 @@ public class Board : MonoBehaviour {
 		}
 		// Anything from just above -1 to just below 1 truncates to 0, so this fires from the frame
 		// the clock drops under one second. It stays true on every later frame, so the whole block
-		// runs again each frame; the ads flag starts DisplayAds1 only once.
+		// runs again each frame; the askInterstitial flag starts DisplayAds1 only once.
 		if ((int)remaintime==0) {
-			if(ads)
+			if(askInterstitial)
 			{
 				StartCoroutine("DisplayAds1");
-				ads=false;
+				askInterstitial=false;
 			}
 			rb.enabled=false;
 			joystic.SetActive(false);
@@ -157,10 +157,10 @@ public class Board : MonoBehaviour {
 		// frame after death. The flags below keep the interstitial and the tally animations from
 		// restarting.
 		if (healthbar.GetComponent<Scrollbar>().size == 0) {
-			if(ads)
+			if(askInterstitial)
 			{
 				StartCoroutine("DisplayAds1");
-				ads=false;
+				askInterstitial=false;
 			}
 			if(a)
 			{
