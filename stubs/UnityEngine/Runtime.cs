@@ -124,7 +124,6 @@ namespace UnityEngine
 	public class Event
 	{
 		public static Event current => null;
-		public Vector2 mousePosition { get; set; }
 	}
 
 	public static class Screen
