@@ -97,10 +97,7 @@ public class runbullet : MonoBehaviour {
 				audio.PlayOneShot (pistolreload);
 				shoot.speed = 1;
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				// Moves a full GiveBulet from reserve, or what is left of it. For example, a
-				// reserve of 30 with GiveBulet 40 loads 30 and leaves 0.
-				MyBullet = Mathf.Min(GiveBulet, totalbullet);
-				totalbullet = totalbullet - MyBullet;
+				Refill(ref MyBullet, ref totalbullet);
 				bulltext.text = MyBullet + "/" + totalbullet;
 				BulletTXT.text = "" + totalbullet;
 				// Called by name so that delayreload1 clears the reload flag after its animation.
@@ -129,9 +126,7 @@ public class runbullet : MonoBehaviour {
 				player2.SetInteger("reload",1);
 				player2.speed = 1;
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				MyBullet1 = Mathf.Min(GiveBulet, totalbullet1);
-				// Subtracts the refilled magazine: GiveBulet (25) here, or the smaller reserve.
-				totalbullet1 = totalbullet1 - MyBullet1;
+				Refill(ref MyBullet1, ref totalbullet1);
 				BulletTXT.text = ""+MyBullet1;
 				StartCoroutine("delayreload");
 			}
@@ -146,8 +141,7 @@ public class runbullet : MonoBehaviour {
 				sniper2.SetInteger("reload",1);
 				StartCoroutine("delayreload2");
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				MyBullet2 = Mathf.Min(GiveBulet, totalbullet2);
-				totalbullet2 = totalbullet2 - MyBullet2;
+				Refill(ref MyBullet2, ref totalbullet2);
 				bulltext.text = MyBullet2+"/"+totalbullet2;
 				BulletTXT.text = ""+MyBullet2;
 			}
@@ -263,9 +257,7 @@ public class runbullet : MonoBehaviour {
 				shoot.speed = 1;
 				shoot.SetInteger("reload",1);
 			fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-			int refill = Mathf.Min(GiveBulet - MyBullet, totalbullet);
-			MyBullet = MyBullet + refill;
-			totalbullet = totalbullet - refill;
+			Refill(ref MyBullet, ref totalbullet);
 			BulletTXT.text = ""+totalbullet;
 			StartCoroutine("delayreload1");
 			}
@@ -276,9 +268,7 @@ public class runbullet : MonoBehaviour {
 					player2.SetInteger("reload",1);
 					player2.speed = 1;
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				int refill = Mathf.Min(GiveBulet - MyBullet1, totalbullet1);
-				MyBullet1 = MyBullet1 + refill;
-				totalbullet1 = totalbullet1 - refill;
+				Refill(ref MyBullet1, ref totalbullet1);
 				BulletTXT.text = ""+MyBullet1;
 				StartCoroutine("delayreload");
 				}
@@ -290,9 +280,7 @@ public class runbullet : MonoBehaviour {
 				sniper2.SetInteger("reload",1);
 				StartCoroutine("delayreload2");
 				fire.GetComponent<UnityEngine.UI.Button>().interactable = true;
-				int refill = Mathf.Min(GiveBulet - MyBullet2, totalbullet2);
-				MyBullet2 = MyBullet2 + refill;
-				totalbullet2 = totalbullet2 - refill;
+				Refill(ref MyBullet2, ref totalbullet2);
 				BulletTXT.text = ""+MyBullet2;
 				}
 				}
@@ -312,6 +300,15 @@ public class runbullet : MonoBehaviour {
 				player3.speed = 1;
 			}
 		}
+	}
+	/// <summary>
+	/// Tops the magazine up to GiveBulet from the reserve, or with what is left of it. For example,
+	/// an empty magazine and a reserve of 30 with GiveBulet 40 loads 30 and leaves 0.
+	/// </summary>
+	private void Refill(ref int magazine, ref int reserve){
+		int refill = Mathf.Min(GiveBulet - magazine, reserve);
+		magazine = magazine + refill;
+		reserve = reserve - refill;
 	}
 	public void bttton_music(){
 
